@@ -5,7 +5,7 @@ namespace DataTableStorage
     using System.Data;
     using System.Xml;
 
-    internal class DataTableSerializer
+    internal partial class DataTableSerializer
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataTable LoadDataTable(string path)

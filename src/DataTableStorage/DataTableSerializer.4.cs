@@ -8,7 +8,7 @@ using System.Security.Permissions;
 
 namespace DataTableStorage
 {
-    class DataTableSerializer
+    partial class DataTableSerializer
     {
         //通过读取已序列化的文件并通过反序列化返回一个DataTable类型对象
         public static DataTable ReadDataTable(string filepath)

@@ -7,7 +7,7 @@ namespace DataTableStorage
     using global::System.Xml;
     using System.Runtime.CompilerServices;
 
-    internal class DataTableSerializer
+    internal partial class DataTableSerializer
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataTable LoadTable(string path)

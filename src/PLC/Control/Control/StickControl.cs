@@ -66,6 +66,7 @@ namespace PLC.Control.Control
             // The 60 px width does not last, because setting Size goes through OnResize and
             // SizeAdjust.
             Size = new Size(60,180);
+            FontChanged += StickControl_FontChanged;
         }
 
         #endregion
