@@ -3,8 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using PLC.Control.Properties;
-using PLC.Control.Main.Base;
+using static PLC.Control.Main.Base;
 
 namespace PLC.Control.Control
 {
@@ -21,6 +20,7 @@ namespace PLC.Control.Control
             // keypad.
             this.ReadOnly = true;
             TextAlign = HorizontalAlignment.Right;
+            Click += OnTextBoxClick;
         }
 
         #region 键盘事件
