@@ -168,7 +168,7 @@ namespace PLC.Control.Control
 
             // The hidden root holds the top level nodes; its children become Roots, and Nodes
             // exposes them in place of the base collection.
-            rootNode = new TreeListNode("根", "根", OperationType.None) { dQc0wn7HkT = this };
+            rootNode = new TreeListNode("根", "根", OperationType.None) { myTreeListView = this };
             RefreshRoots();
             // Colours are set once here; a later theme switch needs ThemeChage to be called again.
             ThemeChage();
@@ -185,7 +185,7 @@ namespace PLC.Control.Control
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ThemeChage()
         {
-            this.BackColor = BaseTheme.FormBackHighlightColor;
+            this.BackColor = BaseTheme.FormBackHighLightColor;
             this.ForeColor = BaseTheme.FormForeColor;
             ImageThemeChage();
             switch (BaseTheme.CurrTheme)
@@ -265,7 +265,7 @@ namespace PLC.Control.Control
         void UpdateNodeNo(TreeListNode Node)
         {
             // Each visited node is tied back to this view before its number is set.
-            Node.dQc0wn7HkT = this;
+            Node.myTreeListView = this;
             // Only nodes at exactly NoShowLevel get a number; all others get an empty string. A
             // negative NoShowLevel clears every number.
             if (NoShowLevel == Node.Level && NoShowLevel >= 0)
@@ -386,37 +386,37 @@ namespace PLC.Control.Control
                     {
                         // The Contains check keeps a group from being listed twice when several of
                         // its descendants are selected together.
-                        if (SelectedNodes.Contains(SelectedNode.BPU0NTBGZb) == false)
+                        if (SelectedNodes.Contains(SelectedNode.Parent) == false)
                         {
-                            SelectedNodes.Add(SelectedNode.BPU0NTBGZb);
+                            SelectedNodes.Add(SelectedNode.Parent);
                         }
                     }
                     else if (SelectedNode.Level == NoShowLevel + 2)
                     {
-                        if (SelectedNodes.Contains(SelectedNode.BPU0NTBGZb.BPU0NTBGZb) == false)
+                        if (SelectedNodes.Contains(SelectedNode.Parent.Parent) == false)
                         {
-                            SelectedNodes.Add(SelectedNode.BPU0NTBGZb.BPU0NTBGZb);
+                            SelectedNodes.Add(SelectedNode.Parent.Parent);
                         }
                     }
                     else if (SelectedNode.Level == NoShowLevel + 3)
                     {
-                        if (SelectedNodes.Contains(SelectedNode.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb) == false)
+                        if (SelectedNodes.Contains(SelectedNode.Parent.Parent.Parent) == false)
                         {
-                            SelectedNodes.Add(SelectedNode.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb);
+                            SelectedNodes.Add(SelectedNode.Parent.Parent.Parent);
                         }
                     }
                     else if (SelectedNode.Level == NoShowLevel + 4)
                     {
-                        if (SelectedNodes.Contains(SelectedNode.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb) == false)
+                        if (SelectedNodes.Contains(SelectedNode.Parent.Parent.Parent.Parent) == false)
                         {
-                            SelectedNodes.Add(SelectedNode.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb);
+                            SelectedNodes.Add(SelectedNode.Parent.Parent.Parent.Parent);
                         }
                     }
                     else if (SelectedNode.Level == NoShowLevel + 5)
                     {
-                        if (SelectedNodes.Contains(SelectedNode.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb) == false)
+                        if (SelectedNodes.Contains(SelectedNode.Parent.Parent.Parent.Parent.Parent) == false)
                         {
-                            SelectedNodes.Add(SelectedNode.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb.BPU0NTBGZb);
+                            SelectedNodes.Add(SelectedNode.Parent.Parent.Parent.Parent.Parent);
                         }
                     }
                 }

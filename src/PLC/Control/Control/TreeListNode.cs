@@ -92,9 +92,9 @@ namespace PLC.Control.Control
             // Only the root node has myTreeListView set, so this climbs to the root and takes its
             // view. Until a node is placed under a root that knows its view, this returns null.
             TreeListNode node = this;
-            while (node.Parent != null)
+            while (node.parentObject != null)
             {
-                node = node.Parent;
+                node = node.parentObject;
             }
 
             return node.myTreeListView;
@@ -186,11 +186,11 @@ namespace PLC.Control.Control
         {
             get
             {
-                // A root node's parentObject is the view's topObject, which is hidden here so that
-                // roots report no parent. Level, Index and GetTreeView all stop climbing at such a
-                // node.
+                // A root node's parentObject is the view's rootNode, which is hidden here so that
+                // roots report no parent. Level and Index stop climbing at such a node; GetTreeView
+                // climbs parentObject on to the root.
                 if (this.TreeView != null &&
-                    this.parentObject == this.TreeView.topObject)
+                    this.parentObject == this.TreeView.rootNode)
                 {
                     return null;
                 }
