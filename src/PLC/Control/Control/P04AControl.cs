@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using PLC.SYTARIX;
 using PLC.Data;
-using PLC.Control.Main.BaseTheme;
+using static PLC.Control.Main.BaseTheme;
 
 namespace PLC.Control.Control
 {
@@ -388,13 +388,262 @@ namespace PLC.Control.Control
         {
             // Only the developer user may switch power, and only when the axis has a PowerOnY
             // output; otherwise the click does nothing.
-            if (RuntimeData.Sys.User == RuntimeData.UserClass.開發者 && AxisModule.Axis[axisIndex].PowerOnY != null)
+            if (RuntimeData.User == RuntimeData.UserClass.開發者 && AxisModule.Axis[axisIndex].PowerOnY != null)
             {
                 // The log line is written before the change and records the old and new state, for
                 // example "軸2:False→True" after the login name.
                 Main.Base.AddLog(Main.Base.LoginName + "軸" + axisIndex.ToString() + ":" + AxisModule.Axis[axisIndex].PowerOn.ToString() + "→" + (!AxisModule.Axis[axisIndex].PowerOn).ToString());
                 AxisModule.Axis[axisIndex].PowerOn = !AxisModule.Axis[axisIndex].PowerOn;
             }
+        }
+        // The code behind's names for the designer's controls (shared/P04A-MAP.md).
+        private MyTabControl tabControl => statusTabControl;
+        private MyButton stopButton => cylinderExtendButton;
+        private MyButton homingButton => leftBeltForwardButton;
+        private MyButton moveButton => rightBeltForwardButton;
+        private MyRadioButton powerOnCheck => door01AOutputRadioButton;
+        private RadioButton alarmCheck => door02OutputRadioButton;
+        private RadioButton busyCheck => innerBeltOutputRadioButton;
+        private RadioButton homingCheck => separateOutputRadioButton;
+        private RadioButton homedCheck => debrisOutputRadioButton;
+        private RadioButton positiveLimitCheck => detectRadioButton;
+        private RadioButton negativeLimitCheck => telescopicInputRadioButton;
+        private RadioButton jogPositiveCheck => generalInputRadioButton;
+        private RadioButton jogNegativeCheck => door2InputRadioButton;
+        private RadioButton jogFastCheck => separateInputRadioButton;
+        private MyLabel statusLabel => cylinder2Label;
+        private MyLabel errorLabel => cylinderSeparateLabel;
+        private MyLabel speedLabel => leftBeltLabel;
+        private MyLabel targetPositionLabel => rightBeltLabel;
+        private MyLabel positionLabel => bothBeltsLabel;
+        private RadioButton dotRunCheck0 => status0RadioButton;
+        private RadioButton dotRunCheck1 => status1RadioButton;
+        private RadioButton dotRunCheck2 => status2RadioButton;
+        private RadioButton dotRunCheck3 => status3RadioButton;
+        private RadioButton dotRunCheck4 => status4RadioButton;
+        private RadioButton dotRunCheck5 => status5RadioButton;
+        private RadioButton dotRunCheck6 => status6RadioButton;
+        private RadioButton dotRunCheck7 => status7RadioButton;
+        private RadioButton dotRunCheck8 => status8RadioButton;
+        private RadioButton dotRunCheck9 => status9RadioButton;
+        private RadioButton dotRunCheck10 => status10RadioButton;
+        private RadioButton dotRunCheck11 => status11RadioButton;
+        private RadioButton dotRunCheck12 => status12RadioButton;
+        private RadioButton dotRunCheck13 => status13RadioButton;
+        private RadioButton dotRunCheck14 => status14RadioButton;
+        private RadioButton dotRunCheck15 => status15RadioButton;
+        private RadioButton dotFlagCheck0 => status16RadioButton;
+        private RadioButton dotFlagCheck1 => status17RadioButton;
+        private RadioButton dotFlagCheck2 => status18RadioButton;
+        private RadioButton dotFlagCheck3 => status19RadioButton;
+        private RadioButton dotFlagCheck4 => status20RadioButton;
+        private RadioButton dotFlagCheck5 => status21RadioButton;
+        private RadioButton dotFlagCheck6 => status22RadioButton;
+        private RadioButton dotFlagCheck7 => status23RadioButton;
+        private RadioButton dotFlagCheck8 => status24RadioButton;
+        private RadioButton dotFlagCheck9 => status25RadioButton;
+        private RadioButton dotFlagCheck10 => status26RadioButton;
+        private RadioButton dotFlagCheck11 => status27RadioButton;
+        private RadioButton dotFlagCheck12 => status28RadioButton;
+        private RadioButton dotFlagCheck13 => status29RadioButton;
+        private RadioButton dotFlagCheck14 => status30RadioButton;
+        private RadioButton dotFlagCheck15 => status31RadioButton;
+        private MyLabel dotPositionLabel0 => inputFault0Label;
+        private MyLabel dotPositionLabel1 => inputFault1Label;
+        private MyLabel dotPositionLabel2 => inputFault2Label;
+        private MyLabel dotPositionLabel3 => inputFault3Label;
+        private MyLabel dotPositionLabel4 => inputFault4Label;
+        private MyLabel dotPositionLabel5 => inputFault5Label;
+        private MyLabel dotPositionLabel6 => inputFault6Label;
+        private MyLabel dotPositionLabel7 => inputFault7Label;
+        private MyLabel dotPositionLabel8 => inputFault8Label;
+        private MyLabel dotPositionLabel9 => inputFault9Label;
+        private MyLabel dotPositionLabel10 => inputFault10Label;
+        private MyLabel dotPositionLabel11 => inputFault11Label;
+        private MyLabel dotPositionLabel12 => inputFault12Label;
+        private MyLabel dotPositionLabel13 => inputFault13Label;
+        private MyLabel dotPositionLabel14 => inputFault14Label;
+        private MyLabel dotPositionLabel15 => inputFault15Label;
+        private MyLabel dotMaxVelLabel0 => outputFault0Label;
+        private MyLabel dotMaxVelLabel1 => outputFault1Label;
+        private MyLabel dotMaxVelLabel2 => outputFault2Label;
+        private MyLabel dotMaxVelLabel3 => outputFault3Label;
+        private MyLabel dotMaxVelLabel4 => outputFault4Label;
+        private MyLabel dotMaxVelLabel5 => outputFault5Label;
+        private MyLabel dotMaxVelLabel6 => outputFault6Label;
+        private MyLabel dotMaxVelLabel7 => outputFault7Label;
+        private MyLabel dotMaxVelLabel8 => outputFault8Label;
+        private MyLabel dotMaxVelLabel9 => outputFault9Label;
+        private MyLabel dotMaxVelLabel10 => outputFault10Label;
+        private MyLabel dotMaxVelLabel11 => outputFault11Label;
+        private MyLabel dotMaxVelLabel12 => outputFault12Label;
+        private MyLabel dotMaxVelLabel13 => outputFault13Label;
+        private MyLabel dotMaxVelLabel14 => outputFault14Label;
+        private MyLabel dotMaxVelLabel15 => outputFault15Label;
+        private IndexTextBox subdivideInput => manualBeltSpeedTextBox;
+        private IndexTextBox turnDistanceInput => manualDifferentialSpeedTextBox;
+        private IndexTextBox maxVelocityInput => dischargeTimeTextBox;
+        private IndexTextBox accelerationInput => backForthTimeTextBox;
+        private IndexTextBox decelerationInput => reciprocalIntervalTextBox;
+        private IndexTextBox jogSlowInput => manualFeedBeltSpeedTextBox;
+        private IndexTextBox jogFastInput => manualBelt1SpeedTextBox;
+        private IndexComboBox homingModeCombo => autoRecipeComboBox;
+        private IndexTextBox homeVelHighInput => mainBeltSpeedTextBox;
+        private IndexTextBox homeVelLowInput => autoDifferentialSpeedTextBox;
+        private IndexTextBox homeOffsetInput => limitAngleTextBox;
+        private StrTextBox axisNameText => currentRecipeNameTextBox;
+
+        /// <summary>
+        /// 顯示中的軸號
+        /// </summary>
+        private int axisIndex;
+        /// <summary>
+        /// 載入完成;填入輸入框時為 false,設定不寫入
+        /// </summary>
+        private bool isLoaded;
+
+        public P04AControl()
+        {
+            BuildLayout();
+            refreshTimer.Tick += RefreshAxisStatus;
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                components?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        /// <summary>
+        /// 主題變更
+        /// </summary>
+        public void ThemeChage()
+        {
+            foreach (System.Windows.Forms.Control control in new System.Windows.Forms.Control[] { this, autoParamsGroupBox, manualParamsGroupBox, runControlGroupBox, ioTabPage, alarmTabPage })
+            {
+                control.BackColor = FormBackHighLightColor;
+                control.ForeColor = FormForeColor;
+            }
+        }
+        /// <summary>
+        /// 單位文字
+        /// </summary>
+        private string GetUnitText()
+        {
+            return manualRecipeComboBox.Items[AxisModule.Axis[axisIndex].Unit].ToString();
+        }
+        /// <summary>
+        /// 載入:填入軸選單、原點復歸模式與顯示中軸的設定,運行中時開始更新
+        /// </summary>
+        private void OnControlLoad(object c, EventArgs e)
+        {
+            homingModeCombo.Items.AddRange(Enum.GetNames(typeof(AxisModule.HomeMode)));
+            for (int i = 0; i < AxisModule.Axis.Count; i++)
+            {
+                manualSwitchComboBox.Items.Add(i);
+            }
+            manualSwitchComboBox.SelectedIndex = axisIndex;
+            isLoaded = true;
+            if (RuntimeData.Runing)
+            {
+                refreshTimer.Start();
+            }
+        }
+        /// <summary>
+        /// 切換顯示的軸
+        /// </summary>
+        private void ChangeManualSwitch(object c, EventArgs e)
+        {
+            axisIndex = manualSwitchComboBox.SelectedIndex;
+            ShowAxisSettings();
+        }
+        /// <summary>
+        /// 以顯示中軸的設定填入輸入框,填入時不寫入設定
+        /// </summary>
+        private void ShowAxisSettings()
+        {
+            bool loaded = isLoaded;
+            isLoaded = false;
+            YK_Axis axis = AxisModule.Axis[axisIndex];
+            subdivideInput.Value = axis.Subdivide;
+            turnDistanceInput.Value = axis.TurnDistance;
+            maxVelocityInput.Value = axis.MaxVelocity;
+            accelerationInput.Value = axis.Acc;
+            decelerationInput.Value = axis.Dec;
+            jogSlowInput.Value = axis.Jog_Slow;
+            jogSlowInput.MaxNum = axis.Jog_Fast;
+            jogFastInput.Value = axis.Jog_Fast;
+            jogFastInput.MinNum = axis.Jog_Slow;
+            homingModeCombo.SelectedIndex = (int)axis.HomingMode;
+            homeVelHighInput.Value = axis.HomeVelHigh;
+            homeVelLowInput.Value = axis.HomeVelLow;
+            homeOffsetInput.Value = axis.HomeOffset;
+            axisNameText.Text = axis.Name;
+            manualRecipeComboBox.SelectedIndex = axis.Unit;
+            isLoaded = loaded;
+        }
+        /// <summary>
+        /// 設定單位
+        /// </summary>
+        private void ChangeFeederType(object c, EventArgs e)
+        {
+            if (isLoaded)
+            {
+                AxisModule.Axis[axisIndex].Unit = manualRecipeComboBox.SelectedIndex;
+                AxisModule.Axis[axisIndex].Module.AxisParameter.WriteFile();
+            }
+        }
+        /// <summary>
+        /// 正向點動:按住時 Jog_P
+        /// </summary>
+        private void JogRightDown(object c, MouseEventArgs e)
+        {
+            AxisModule.Axis[axisIndex].Jog_P = true;
+        }
+        private void JogRightUp(object c, MouseEventArgs e)
+        {
+            AxisModule.Axis[axisIndex].Jog_P = false;
+        }
+        private void JogRightLeave(object c, EventArgs e)
+        {
+            AxisModule.Axis[axisIndex].Jog_P = false;
+        }
+        /// <summary>
+        /// 反向點動:按住時 Jog_N
+        /// </summary>
+        private void JogLeftDown(object c, MouseEventArgs e)
+        {
+            AxisModule.Axis[axisIndex].Jog_N = true;
+        }
+        private void JogLeftUp(object c, MouseEventArgs e)
+        {
+            AxisModule.Axis[axisIndex].Jog_N = false;
+        }
+        private void JogLeftLeave(object c, EventArgs e)
+        {
+            AxisModule.Axis[axisIndex].Jog_N = false;
+        }
+        /// <summary>
+        /// 停止
+        /// </summary>
+        private void ToggleCylinder(object c, MouseEventArgs e)
+        {
+            AxisModule.Axis[axisIndex].Stop();
+        }
+        /// <summary>
+        /// 原點復歸
+        /// </summary>
+        private void ToggleLeftBelt(object c, MouseEventArgs e)
+        {
+            AxisModule.Axis[axisIndex].Home();
+        }
+        /// <summary>
+        /// 移動到目標位置
+        /// </summary>
+        private void ToggleRightBelt(object c, MouseEventArgs e)
+        {
+            AxisModule.Axis[axisIndex].Move();
         }
     }
 }
