@@ -15,7 +15,7 @@ namespace PLC.Control.Tests
         {
             public void Wheel(PointF at, int delta) => OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, (int)at.X, (int)at.Y, delta));
             public void Down(MouseButtons button, PointF at) => OnMouseDown(new MouseEventArgs(button, 1, (int)at.X, (int)at.Y, 0));
-            public void Move(MouseButtons button, PointF at) => OnMouseMove(new MouseEventArgs(button, 0, (int)at.X, (int)at.Y, 0));
+            public void Drag(MouseButtons button, PointF at) => OnMouseMove(new MouseEventArgs(button, 0, (int)at.X, (int)at.Y, 0));
             public void Up(MouseButtons button, PointF at) => OnMouseUp(new MouseEventArgs(button, 1, (int)at.X, (int)at.Y, 0));
         }
 
@@ -75,7 +75,7 @@ namespace PLC.Control.Tests
                 var start = BelowPlot(pane);
                 double unitPerPix = 100 / pane.Chart.Rect.Width;
                 chart.Down(MouseButtons.Left, start);
-                chart.Move(MouseButtons.Left, new PointF(start.X + 10, start.Y));
+                chart.Drag(MouseButtons.Left, new PointF(start.X + 10, start.Y));
                 chart.Up(MouseButtons.Left, new PointF(start.X + 10, start.Y));
                 Assert.Same(pane.XAxis, moved);
                 Assert.Equal(-10 * unitPerPix, pane.XAxis.Scale.Min, 6);
@@ -85,7 +85,7 @@ namespace PLC.Control.Tests
                 unitPerPix = 100 / pane.Chart.Rect.Height;
                 chart.Down(MouseButtons.Left, start);
                 Assert.True(chart.IsMoveAxisY);
-                chart.Move(MouseButtons.Left, new PointF(start.X, start.Y + 10));
+                chart.Drag(MouseButtons.Left, new PointF(start.X, start.Y + 10));
                 chart.Up(MouseButtons.Left, new PointF(start.X, start.Y + 10));
                 Assert.Same(pane.YAxis, moved);
                 Assert.Equal(10 * unitPerPix, pane.YAxis.Scale.Min, 6);
@@ -107,7 +107,7 @@ namespace PLC.Control.Tests
                 var at = InPlot(pane);
                 chart.Down(MouseButtons.Middle, at);
                 Assert.True(chart.IsMoveChart);
-                chart.Move(MouseButtons.Middle, new PointF(at.X + 5, at.Y));
+                chart.Drag(MouseButtons.Middle, new PointF(at.X + 5, at.Y));
                 Assert.Equal(1, moves);
                 chart.Up(MouseButtons.Middle, new PointF(at.X + 5, at.Y));
                 Assert.True(chart.IsMoveChart);
