@@ -11,7 +11,8 @@ namespace BrightIdeasSoftware
 {
     /// <summary>
     /// A ListView in Details view that shows Roots as rows and, under each expanded branch, its
-    /// children, indented in the first column. Rows are rebuilt when Roots or the expansion changes.
+    /// children, indented in the first column. Rows are rebuilt when Roots, the expansion or the fore
+    /// colour changes.
     /// </summary>
     public class TreeListView : ListView
     {
@@ -90,6 +91,12 @@ namespace BrightIdeasSoftware
         {
             base.OnSelectedIndexChanged(e);
             OnSelectionChanged(e);
+        }
+
+        protected override void OnForeColorChanged(EventArgs e)
+        {
+            base.OnForeColorChanged(e);
+            BuildRows();
         }
 
         void Change(IEnumerable<object> models, bool open)
