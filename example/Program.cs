@@ -25,7 +25,14 @@ namespace PLC.Control.Example
             AxisModule.Axis[0].PowerOnY = 0;
             AxisModule.Axis[0].Speed = 12.5;
             AxisModule.Axis[0].TargetPosition = 100;
+            AxisModule.Axis[0].DotPosition[0] = 25.5;
+            AxisModule.Axis[0].DotPosition[1] = 80;
+            AxisModule.Axis[0].DotMaxVel[0] = 10;
+            AxisModule.Axis[0].DotMaxVel[1] = 20;
+            AxisModule.Axis[0].DotRun[0] = true;
+            AxisModule.Axis[0].DotFlags = 0b10;
             AxisModule.Axis[1].Error = 3;
+            AxisModule.Axis[1].Busy = true;
 
             Application.Run(new MainForm());
         }
@@ -37,6 +44,7 @@ namespace PLC.Control.Example
         {
             Text = "PLC.Control example";
             ClientSize = new Size(1240, 760);
+            AutoScroll = true;
 
             var gauge = new CircularGauge { Location = new Point(10, 40), Width = 180, MaxValue = 100, RangeMin = 20, RangeMax = 80, Text = "压力", ForeColor = Color.Black };
             var stick = new StickControl { Location = new Point(200, 40), Height = 220, MaxValue = 100, RangeMin = 20, RangeMax = 80, Text = "液位" };

@@ -396,7 +396,7 @@ namespace PLC.Control.Control
                 AxisModule.Axis[axisIndex].PowerOn = !AxisModule.Axis[axisIndex].PowerOn;
             }
         }
-        // The code behind's names for the designer's controls (shared/P04A-MAP.md).
+        // The code behind's names for the designer's controls.
         private MyTabControl tabControl => statusTabControl;
         private MyButton stopButton => cylinderExtendButton;
         private MyButton homingButton => leftBeltForwardButton;
