@@ -105,6 +105,20 @@ namespace PLC.Control.Tests
             Assert.Null(DataTableStorage.DataTableSerializer.ReadDataTable(File("null")));
         }
 
+        [Theory]
+        [InlineData("SerializeAndDeserialize")]
+        [InlineData("DataTableSerializer.SaveTable")]
+        [InlineData("TableSerializer")]
+        [InlineData("DataTableFileStore")]
+        public void SavingANullTableIsRefusedAndKeepsTheOldFile(string store)
+        {
+            var save = (Action<DataTable, string>)XmlStores_Find(store)[1];
+            var load = (Func<string, DataTable>)XmlStores_Find(store)[2];
+            save(Sample("Params"), File("old"));
+            Assert.Throws<ArgumentNullException>(() => save(null, File("old")));
+            AssertSame(Sample("Params"), load(File("old")));
+        }
+
         [Fact]
         public void BinaryRoundTripThroughTheAllowList()
         {
@@ -115,6 +129,8 @@ namespace PLC.Control.Tests
             var loaded = TableFileStorage.DataTableFile.LoadTable(File("bin"));
             Assert.Equal("Bin", loaded.TableName);
             AssertSame(table, loaded);
+            Assert.Throws<ArgumentNullException>(() => TableFileStorage.DataTableFile.SaveTable(null, File("bin")));
+            AssertSame(table, TableFileStorage.DataTableFile.LoadTable(File("bin")));
         }
 
         [Fact]
@@ -123,6 +139,9 @@ namespace PLC.Control.Tests
             using (var stream = System.IO.File.Create(File("evil")))
                 new BinaryFormatter().Serialize(stream, new List<string> { "not a table" });
             Assert.Throws<SerializationException>(() => TableFileStorage.DataTableFile.LoadTable(File("evil")));
+            using (var stream = System.IO.File.Create(File("set")))
+                new BinaryFormatter().Serialize(stream, new DataSet("Set"));
+            Assert.Throws<SerializationException>(() => TableFileStorage.DataTableFile.LoadTable(File("set")));
         }
     }
 }

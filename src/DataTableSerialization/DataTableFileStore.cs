@@ -7,10 +7,10 @@ namespace DataTableSerialization
     {
         public static DataTable LoadTable(string path)
         {
-            System.IO.Stream stream = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+            using System.IO.Stream stream = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
             // DTD processing is prohibited and no resolver is set, so the file cannot pull in
             // external entities.
-            XmlReader reader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null });
+            using XmlReader reader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null });
             DataTable table = new DataTable();
             // The empty table takes its columns from the inline schema that SaveTable writes.
             table.ReadXml(reader);
@@ -21,6 +21,10 @@ namespace DataTableSerialization
 
         public static void SaveTable(DataTable table, string path)
         {
+            if (table == null)
+            {
+                throw new System.ArgumentNullException(nameof(table));
+            }
             DataTable tableToWrite = table;
             if (table != null && string.IsNullOrEmpty(table.TableName))
             {
@@ -30,7 +34,7 @@ namespace DataTableSerialization
                 tableToWrite.TableName = "Table";
             }
             // FileMode.Create overwrites any existing file.
-            System.IO.Stream stream = new System.IO.FileStream(path, System.IO.FileMode.Create);
+            using System.IO.Stream stream = new System.IO.FileStream(path, System.IO.FileMode.Create);
             tableToWrite.WriteXml(stream, XmlWriteMode.WriteSchema);
             stream.Close();
         }

@@ -16,7 +16,7 @@ namespace DataTableStorage
             // The binder must be set before Deserialize so every type named in the file is checked
             // by it.
             formatter.Binder = new DataTableBinder();
-            Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
+            using Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
             DataTable dt = (DataTable)formatter.Deserialize(stream);
             stream.Close();
             return dt;
@@ -24,9 +24,13 @@ namespace DataTableStorage
 
         public static void SaveDataTable(DataTable dataTable, string path)
         {
+            if (dataTable == null)
+            {
+                throw new ArgumentNullException(nameof(dataTable));
+            }
             BinaryFormatter formatter = new BinaryFormatter();
             // FileMode.Create overwrites an existing file at this path.
-            Stream stream = new FileStream(path, FileMode.Create);
+            using Stream stream = new FileStream(path, FileMode.Create);
             formatter.Serialize(stream, dataTable);
             stream.Close();
         }
@@ -40,6 +44,8 @@ namespace DataTableStorage
             "System.TimeSpan",
             "System.DateTimeOffset",
             "System.DBNull",
+            // Every serialized DataTable carries its remoting version as a System.Version.
+            "System.Version",
             "System.UnitySerializationHolder"
         };
 

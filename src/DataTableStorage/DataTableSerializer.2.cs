@@ -18,7 +18,7 @@ namespace DataTableStorage
             // The binder is set before Deserialize so that every type read from the file goes
             // through it.
             formatter.Binder = new DataTableOnlyBinder();
-            Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
+            using Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
             DataTable newDataTable = (DataTable)formatter.Deserialize(stream);
             stream.Close();
             return newDataTable;
@@ -27,9 +27,13 @@ namespace DataTableStorage
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SaveTable(DataTable dt, string path)
         {
+            if (dt == null)
+            {
+                throw new ArgumentNullException(nameof(dt));
+            }
             IFormatter formatter = (IFormatter)new BinaryFormatter();
             // FileMode.Create truncates an existing file, so the previous contents are replaced.
-            System.IO.Stream stream = (System.IO.Stream)new FileStream(path, FileMode.Create);
+            using System.IO.Stream stream = (System.IO.Stream)new FileStream(path, FileMode.Create);
             formatter.Serialize(stream, dt);
             stream.Close();
         }
@@ -44,6 +48,12 @@ namespace DataTableStorage
                     && new AssemblyName(assemblyName).Name == typeof(DataTable).Assembly.GetName().Name)
                 {
                     return typeof(DataTable);
+                }
+                // Every serialized DataTable also carries its remoting version as a System.Version.
+                if (typeName == typeof(Version).FullName
+                    && new AssemblyName(assemblyName).Name == typeof(Version).Assembly.GetName().Name)
+                {
+                    return typeof(Version);
                 }
                 // Throwing rejects every other type in the stream, so loading fails as soon as one
                 // appears.

@@ -11,9 +11,9 @@ namespace DataTableStorage
         public static DataTable LoadDataTable(string path)
         {
             DataTable table = new DataTable();
-            Stream stream = new FileStream(path, FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+            using Stream stream = new FileStream(path, FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
             // DTDs are refused and external resources are never fetched.
-            XmlReader reader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null });
+            using XmlReader reader = XmlReader.Create(stream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null });
             table.ReadXml(reader);
             reader.Close();
             stream.Close();
@@ -30,7 +30,7 @@ namespace DataTableStorage
                 source = table.Copy();
                 source.TableName = "DataTable";
             }
-            Stream stream = new FileStream(path, FileMode.Create);
+            using Stream stream = new FileStream(path, FileMode.Create);
             // The inline schema lets LoadDataTable rebuild the columns into its empty table.
             source.WriteXml(stream, XmlWriteMode.WriteSchema);
             stream.Close();

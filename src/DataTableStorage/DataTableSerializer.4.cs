@@ -16,7 +16,7 @@ namespace DataTableStorage
             DataTable result = new DataTable();//创建一个用于接收数据的DataTable
 
             //打开并读取已序列化的DataTable文件，但不修改此文件
-            Stream fStream = new FileStream(filepath, FileMode.Open, FileAccess.Read, FileShare.Read);
+            using Stream fStream = new FileStream(filepath, FileMode.Open, FileAccess.Read, FileShare.Read);
 
             //空文件表示写入的是空表
             if (fStream.Length == 0)
@@ -40,7 +40,7 @@ namespace DataTableStorage
         public static void WriteDataTable(DataTable set, string filepath)//方法中指针写入路径，参数set为DATATABLE变量名
         {
             // FileMode.Create truncates any existing file before writing.
-            Stream fStream = new FileStream(filepath, FileMode.Create);//此方法要将变量写入指定的文件夹
+            using Stream fStream = new FileStream(filepath, FileMode.Create);//此方法要将变量写入指定的文件夹
 
             //发生序列化
             if (set != null)
@@ -54,8 +54,14 @@ namespace DataTableStorage
                 }
                 // WriteSchema is needed so ReadXml can rebuild the columns and types from the file
                 // alone; without a schema the loaded table has no columns.
-                set.WriteXml(fStream, XmlWriteMode.WriteSchema);
-                set.TableName = tableName;
+                try
+                {
+                    set.WriteXml(fStream, XmlWriteMode.WriteSchema);
+                }
+                finally
+                {
+                    set.TableName = tableName;
+                }
             }
 
             fStream.Close();

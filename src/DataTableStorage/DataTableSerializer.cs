@@ -15,7 +15,7 @@ namespace DataTableStorage
             // DTDs are prohibited and no resolver is set, so the file cannot pull in external
             // entities.
             XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
-            global::System.IO.Stream stream = new global::System.IO.FileStream(path, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Read, global::System.IO.FileShare.Read);
+            using global::System.IO.Stream stream = new global::System.IO.FileStream(path, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Read, global::System.IO.FileShare.Read);
             DataTable table = new DataTable();
             using (XmlReader reader = XmlReader.Create(stream, settings))
             {
@@ -28,6 +28,10 @@ namespace DataTableStorage
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void SaveTable(DataTable table, string path)
         {
+            if (table == null)
+            {
+                throw new global::System.ArgumentNullException(nameof(table));
+            }
             DataTable data = table;
             // WriteXml needs a table name, so an unnamed table is copied and named "Table",
             // leaving the caller's table unchanged.
@@ -36,7 +40,7 @@ namespace DataTableStorage
                 data = table.Copy();
                 data.TableName = "Table";
             }
-            global::System.IO.Stream stream = new global::System.IO.FileStream(path, global::System.IO.FileMode.Create);
+            using global::System.IO.Stream stream = new global::System.IO.FileStream(path, global::System.IO.FileMode.Create);
             // WriteSchema embeds the column definitions so LoadTable can rebuild a bare DataTable;
             // without it ReadXml has no schema to infer columns from.
             data.WriteXml(stream, XmlWriteMode.WriteSchema);

@@ -8,7 +8,9 @@ namespace DataTableStorage {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataTable LoadTable(string flName) {
             BinaryFormatter bf = new BinaryFormatter();
-            Stream fw = new FileStream(flName,
+            // Only the types a table file holds are bound; any other type in the file is refused.
+            bf.Binder = new TableFileStorage.DataTableFile.TableBinder();
+            using Stream fw = new FileStream(flName,
                 FileMode.Open,
                 FileAccess.Read,
                 FileShare.Read);
@@ -19,8 +21,11 @@ namespace DataTableStorage {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void SaveTable(DataTable dt, string flName) {
+            if (dt == null) {
+                throw new System.ArgumentNullException(nameof(dt));
+            }
             BinaryFormatter bf = new BinaryFormatter();
-            Stream fw = new FileStream(flName, FileMode.Create);
+            using Stream fw = new FileStream(flName, FileMode.Create);
             bf.Serialize(fw, dt);
             fw.Close();
         }

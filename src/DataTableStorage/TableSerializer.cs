@@ -9,8 +9,8 @@ namespace DataTableStorage
         {
             // DTDs are refused and no external resources are fetched while parsing the file.
             System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings { DtdProcessing = System.Xml.DtdProcessing.Prohibit, XmlResolver = null };
-            System.IO.Stream stream = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
-            System.Xml.XmlReader reader = System.Xml.XmlReader.Create(stream, settings);
+            using System.IO.Stream stream = new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+            using System.Xml.XmlReader reader = System.Xml.XmlReader.Create(stream, settings);
             System.Data.DataTable table = new System.Data.DataTable();
             table.ReadXml(reader);
             reader.Close();
@@ -20,8 +20,12 @@ namespace DataTableStorage
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SaveTable(System.Data.DataTable table, string path)
         {
+            if (table == null)
+            {
+                throw new System.ArgumentNullException(nameof(table));
+            }
             // FileMode.Create truncates an existing file, so a failed write leaves it partial.
-            System.IO.Stream stream = new System.IO.FileStream(path, System.IO.FileMode.Create);
+            using System.IO.Stream stream = new System.IO.FileStream(path, System.IO.FileMode.Create);
             // WriteSchema embeds the table schema in the file, which LoadTable relies on: ReadXml
             // into a new, column-less DataTable needs that inline schema to rebuild columns.
             table.WriteXml(stream, System.Data.XmlWriteMode.WriteSchema);

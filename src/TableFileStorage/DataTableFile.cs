@@ -17,7 +17,7 @@ namespace TableFileStorage
             // The binder must be set before Deserialize so that every type named in the stream
             // passes through BindToType.
             binaryFormatter.Binder = new TableBinder();
-            Stream stream = new FileStream(c, FileMode.Open, FileAccess.Read, FileShare.Read);
+            using Stream stream = new FileStream(c, FileMode.Open, FileAccess.Read, FileShare.Read);
             DataTable result = (DataTable)binaryFormatter.Deserialize(stream);
             stream.Close();
             return result;
@@ -26,15 +26,19 @@ namespace TableFileStorage
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void SaveTable(DataTable c, string e)
         {
+            if (c == null)
+            {
+                throw new ArgumentNullException(nameof(c));
+            }
             BinaryFormatter binaryFormatter = new BinaryFormatter();
             // FileMode.Create replaces an existing file, so a save always starts from an empty
             // file.
-            Stream stream = new FileStream(e, FileMode.Create);
+            using Stream stream = new FileStream(e, FileMode.Create);
             binaryFormatter.Serialize(stream, c);
             stream.Close();
         }
 
-        private sealed class TableBinder : SerializationBinder
+        internal sealed class TableBinder : SerializationBinder
         {
             private static readonly HashSet<Type> AllowedTypes = new HashSet<Type>
             {
@@ -60,7 +64,9 @@ namespace TableFileStorage
                 if (elementType != null
                     && (elementType.IsPrimitive
                         || AllowedTypes.Contains(elementType)
-                        || (elementType.Assembly == typeof(DataTable).Assembly && elementType.Namespace == "System.Data")))
+                        || (elementType.Assembly == typeof(DataTable).Assembly && elementType.Namespace == "System.Data"
+                            // A DataSet reads its tables with an inner formatter that skips this binder.
+                            && elementType != typeof(DataSet))))
                 {
                     return type;
                 }

@@ -39,9 +39,9 @@ namespace PLC.Control.Db
                 E_CN = E_CN,
                 E_EN = E_EN,
             };
-            // The returned task is not awaited, so the insert may still be running when Add
-            // returns, and any failure is not seen here.
-            _repository.InsertAsync(row);
+            // Waits for the insert, so a failure reaches the caller and a following lookup finds
+            // the new row.
+            _repository.InsertAsync(row).Wait();
 
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace PLC.Control.Db
                 {
                     row[0].R_CN = Remarks;
                     row[0].E_CN = Explain;
-                    _repository.UpdateAsync(row[0]);
+                    _repository.UpdateAsync(row[0]).Wait();
                 }
                 else
                 {
@@ -79,7 +79,7 @@ namespace PLC.Control.Db
             {
                 row[0].R_EN = Remarks;
                 row[0].E_EN = Explain;
-                _repository.UpdateAsync(row[0]);
+                _repository.UpdateAsync(row[0]).Wait();
             }
             else
             {

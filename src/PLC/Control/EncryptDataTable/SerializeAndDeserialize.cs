@@ -10,7 +10,7 @@ namespace PLC.Control.EncryptDataTable
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static DataTable Deserialize(string path)
     {
-      Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
+      using Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
       DataTable dataTable = new DataTable();
       dataTable.ReadXml(stream);
       stream.Close();
@@ -20,7 +20,9 @@ namespace PLC.Control.EncryptDataTable
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static void Serialize(DataTable table, string path)
     {
-      Stream stream = new FileStream(path, FileMode.Create);
+      if (table == null)
+        throw new System.ArgumentNullException(nameof(table));
+      using Stream stream = new FileStream(path, FileMode.Create);
       // WriteXml throws on a table without a name, so an unnamed table gets one first.
       if (table != null && string.IsNullOrEmpty(table.TableName))
         table.TableName = "Table";
