@@ -158,14 +158,15 @@ namespace PLC.Control.Tests
             var user = RuntimeData.User;
             try
             {
-                using (var chart = new MyZedGraphControl { ManualNum = 2, Home = true, Man = true, Door = true, UserClass = RuntimeData.UserClass.Admin })
+                using (var chart = new MyZedGraphControl { ManualNum = 2, DoorNum = 3, Home = true, Man = true, Door = true, UserClass = RuntimeData.UserClass.Admin })
                 {
                     RuntimeData.User = RuntimeData.UserClass.Admin;
-                    RuntimeData.回零完成[2] = RuntimeData.Manual[2] = RuntimeData.DoorClose[2] = true;
+                    RuntimeData.回零完成[2] = RuntimeData.Manual[2] = RuntimeData.DoorClose[3] = true;
                     chart.Check();
                     Assert.True(chart.Enabled);
 
-                    RuntimeData.DoorClose[2] = false;
+                    RuntimeData.DoorClose[3] = false;
+                    RuntimeData.DoorClose[2] = true;
                     chart.Check();
                     Assert.False(chart.Enabled);
                     chart.Door = false;
@@ -197,7 +198,7 @@ namespace PLC.Control.Tests
             finally
             {
                 RuntimeData.User = user;
-                RuntimeData.回零完成[2] = RuntimeData.Manual[2] = RuntimeData.DoorClose[2] = false;
+                RuntimeData.回零完成[2] = RuntimeData.Manual[2] = RuntimeData.DoorClose[2] = RuntimeData.DoorClose[3] = false;
             }
         }
     }

@@ -33,6 +33,11 @@ namespace PLC.Control.Tests
                 Assert.True(SamePixels(atMax, Paint(gauge)));
                 gauge.Value = 0.5;
                 Assert.False(SamePixels(atMax, Paint(gauge)));
+
+                gauge.Value = 1.3;
+                gauge.MaxValue = 2;
+                using (var widened = new CircularGauge { MinValue = 0, MaxValue = 2, DecimalPlaces = 0, Value = 1.3 })
+                    Assert.True(SamePixels(Paint(widened), Paint(gauge)));
             }
         }
 
@@ -51,6 +56,10 @@ namespace PLC.Control.Tests
                 gauge.MaxValue = 0.2;
                 Assert.Equal(0.2, gauge.RangeMax);
                 Assert.Equal(0.2, gauge.RangeMin);
+                gauge.MinValue = 5;
+                gauge.MaxValue = 10;
+                Assert.Equal(5, gauge.RangeMax);
+                Assert.Equal(5, gauge.RangeMin);
 
                 gauge.TickCount = 3;
                 Assert.Equal(4, gauge.TickCount);
@@ -66,6 +75,29 @@ namespace PLC.Control.Tests
         }
 
         [Fact]
+        public void CircularGaugeShowFlagsAndTickFontChangeThePainting()
+        {
+            using (var gauge = new CircularGauge { Value = 0.5 })
+            {
+                var plain = Paint(gauge);
+                gauge.TickFont = new Font(FontFamily.GenericSansSerif, 14);
+                var bigTicks = Paint(gauge);
+                Assert.False(SamePixels(plain, bigTicks));
+                gauge.ShowTick = false;
+                var noTicks = Paint(gauge);
+                Assert.False(SamePixels(bigTicks, noTicks));
+                gauge.ShowValue = false;
+                Assert.False(SamePixels(noTicks, Paint(gauge)));
+
+                gauge.ShowRange = false;
+                gauge.RangeMin = gauge.RangeMax = 0;
+                var allRed = Paint(gauge);
+                gauge.RangeMin = gauge.RangeMax = 1;
+                Assert.True(SamePixels(allRed, Paint(gauge)));
+            }
+        }
+
+        [Fact]
         public void StickControlClampsTheBarButKeepsTheValue()
         {
             using (var stick = new StickControl { MinValue = 0, MaxValue = 1, DecimalPlaces = 0 })
@@ -77,6 +109,11 @@ namespace PLC.Control.Tests
                 Assert.True(SamePixels(atMax, Paint(stick)));
                 stick.Value = 0.5;
                 Assert.False(SamePixels(atMax, Paint(stick)));
+
+                stick.Value = 1.3;
+                stick.MaxValue = 2;
+                using (var widened = new StickControl { MinValue = 0, MaxValue = 2, DecimalPlaces = 0, Value = 1.3 })
+                    Assert.True(SamePixels(Paint(widened), Paint(stick)));
             }
         }
 
@@ -90,6 +127,10 @@ namespace PLC.Control.Tests
                 stick.RangeMin = 0.8;
                 stick.RangeMax = 0.3;
                 Assert.Equal(0.3, stick.RangeMin);
+                stick.MinValue = 5;
+                stick.MaxValue = 10;
+                Assert.Equal(5, stick.RangeMax);
+                Assert.Equal(5, stick.RangeMin);
 
                 stick.TickCount = 7;
                 Assert.Equal(8, stick.TickCount);
@@ -119,8 +160,17 @@ namespace PLC.Control.Tests
                 stick.ShowTick = true;
                 int narrow = stick.Width;
                 Assert.True(narrow > 60);
-                stick.Font = new Font(FontFamily.GenericSansSerif, 36);
+                stick.TickFont = new Font(FontFamily.GenericSansSerif, 36);
                 Assert.True(stick.Width > narrow);
+                narrow = stick.Width;
+                stick.TickDecimalPlaces = 3;
+                Assert.True(stick.Width > narrow);
+
+                stick.Text = new string('W', 60);
+                int caption = stick.Width;
+                Assert.True(caption > narrow);
+                stick.Font = new Font(FontFamily.GenericSansSerif, 36);
+                Assert.True(stick.Width > caption);
             }
         }
     }

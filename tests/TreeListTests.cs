@@ -63,6 +63,21 @@ namespace PLC.Control.Tests
         }
 
         [Fact]
+        public void NextNodeWalksSiblingsAndRoots()
+        {
+            using (var view = new MyTreeListView())
+            {
+                var nodes = Tree(view);
+                var second = new TreeListNode("Q", "Q");
+                view.Nodes.Add(second);
+                Assert.Same(second, nodes[0].NextNode);
+                Assert.Null(second.NextNode);
+                Assert.Same(nodes[4], nodes[1].NextNode);
+                Assert.Null(nodes[4].NextNode);
+            }
+        }
+
+        [Fact]
         public void NoShowLevelNumbersThatLevelOnly()
         {
             using (var view = new MyTreeListView())

@@ -45,7 +45,7 @@ namespace PLC.Data
         public static bool[] Manual = new bool[16];
 
         /// <summary>
-        /// 安全门关闭,按手动编号
+        /// 安全门关闭,按安全门编号
         /// </summary>
         public static bool[] DoorClose = new bool[16];
     }

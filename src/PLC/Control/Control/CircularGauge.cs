@@ -467,6 +467,8 @@ namespace PLC.Control.Control
             // Only the needle value is clamped. _value keeps what the caller set, so DrawValue can
             // print a number outside the scale while the needle rests at an end. Example: MinValue
             // 0, MaxValue 1, Value 1.3 and one decimal place put the needle at 1 and print 1.3.
+            // The needle starts again from _value, so a widened scale lets it follow Value.
+            _displayValue = _value;
             if (_displayValue < MinValue)
             {
                 _displayValue = MinValue;
@@ -478,29 +480,29 @@ namespace PLC.Control.Control
 
             if (RangeMax < MinValue)
             {
-                RangeMax = MinValue;
+                _rangeMax = MinValue;
             }
             else if (RangeMax > MaxValue)
             {
-                RangeMax = MaxValue;
+                _rangeMax = MaxValue;
             }
 
             if (RangeMin < MinValue)
             {
-                RangeMin = MinValue;
+                _rangeMin = MinValue;
             }
             else if (RangeMin > MaxValue)
             {
-                RangeMin = MaxValue;
+                _rangeMin = MaxValue;
             }
 
             // Runs after both range bounds are clamped into MinValue..MaxValue, so RangeMin is
-            // only ever pulled down to RangeMax and never leaves the scale. Setting RangeMax and
-            // RangeMin through their properties re-enters this method; the recursion ends because
-            // each setter acts only when the value actually changes.
+            // only ever pulled down to RangeMax and never leaves the scale. The fields are written
+            // directly: through the setters this method would re-enter itself, and with MinValue
+            // above MaxValue it would swing RangeMax between them without end.
             if (RangeMax < RangeMin)
             {
-                RangeMin = RangeMax;
+                _rangeMin = _rangeMax;
             }
         }
 
@@ -513,10 +515,16 @@ namespace PLC.Control.Control
             base.OnPaint(e);
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
             DrawDial(e.Graphics);
-            DrawTicks(e.Graphics);
+            if (ShowTick)
+            {
+                DrawTicks(e.Graphics);
+            }
             DrawText(e.Graphics);
             DrawUnit(e.Graphics);
-            DrawValue(e.Graphics);
+            if (ShowValue)
+            {
+                DrawValue(e.Graphics);
+            }
             // Calls run in paint order. The needle comes after dial, ticks and text so it lies on
             // top, and DrawShadow comes last so its translucent gloss covers everything.
             DrawPointer(e.Graphics);
@@ -558,6 +566,10 @@ namespace PLC.Control.Control
             }
 
             // 范围圆环
+            if (!ShowRange)
+            {
+                return;
+            }
             radius = radius + GetTickLength() / 2 - 2;
             float totalRange = (float)(MaxValue - MinValue);
             // Band ends are sweep angles from the start of the scale. Example: MinValue 0,
@@ -598,6 +610,7 @@ namespace PLC.Control.Control
 
             using (SolidBrush brush = new SolidBrush(TickColor))
             using (Pen pen = new Pen(TickColor, 2))
+            using (Font font = new Font(TickFont.FontFamily, TickFont.Size * GetScale(), TickFont.Style))
             {
                 for (int i = 0; i <= tickCount; ++i)
                 {
@@ -616,6 +629,7 @@ namespace PLC.Control.Control
                     if (i % 5 == 0)
                     {
                         // 长刻度
+                        pen.Width = 2;
                         x1 = (GetRadius() - GetTickLength()) * (float)Math.Cos(degree);
                         y1 = (GetRadius() - GetTickLength()) * (float)Math.Sin(degree);
                         x2 = GetRadius() * (float)Math.Cos(degree);
@@ -638,12 +652,12 @@ namespace PLC.Control.Control
                         // 绘制数字
                         string value = Math.Round(i * stepValue + MinValue, TickDecimalPlaces)
                             .ToString("f" + TickDecimalPlaces);
-                        SizeF textSize = g.MeasureString(value, new Font("宋体", 9 * GetScale(), FontStyle.Bold));
+                        SizeF textSize = g.MeasureString(value, font);
                         // These coordinates are in the rotated frame, so the label is centred on
                         // the tick, sits 2 units inside its outer end and turns with it.
                         float textX = x1 - (float)(textSize.Width / 2);
                         float textY = y2 + 2;
-                        g.DrawString(value, new Font("宋体", 9 * GetScale(), FontStyle.Bold), brush, textX, textY);
+                        g.DrawString(value, font, brush, textX, textY);
                     }
 
                     // 转换坐标系
@@ -685,12 +699,13 @@ namespace PLC.Control.Control
             float centerY = Height / 2f;
 
             // 绘制单位
-            SizeF unitSize = g.MeasureString(Unit, new Font("宋体", 9 * GetScale(), FontStyle.Bold));
+            using Font unitFont = new Font("宋体", 9 * GetScale(), FontStyle.Bold);
+            SizeF unitSize = g.MeasureString(Unit, unitFont);
             float unitX = (Width - unitSize.Width) / 2;
             float unitY = centerY + GetRadius() * 0.4f - unitSize.Height / 2;
             using (SolidBrush textBrush = new SolidBrush(ForeColor))
             {
-                g.DrawString(Unit, new Font("宋体", 9 * GetScale(), FontStyle.Bold), Brushes.Black, unitX, unitY);
+                g.DrawString(Unit, unitFont, textBrush, unitX, unitY);
             }
         }
 
@@ -704,12 +719,13 @@ namespace PLC.Control.Control
 
             // 绘制值
             string value = Math.Round(Value, DecimalPlaces).ToString("f" + DecimalPlaces);
-            SizeF valueSize = g.MeasureString(value, new Font("宋体", 10 * GetScale()));
+            using Font valueFont = new Font("宋体", 10 * GetScale());
+            SizeF valueSize = g.MeasureString(value, valueFont);
             float valueX = (Width - valueSize.Width) / 2;
             float valueY = centerY + GetRadius() * 0.7f - valueSize.Height / 2;
             using (SolidBrush textBrush = new SolidBrush(ForeColor))
             {
-                g.DrawString(value, new Font("宋体", 10 * GetScale()), Brushes.Black, valueX, valueY);
+                g.DrawString(value, valueFont, textBrush, valueX, valueY);
             }
         }
 

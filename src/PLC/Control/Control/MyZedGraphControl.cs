@@ -257,7 +257,7 @@ namespace PLC.Control.Control
                         float y;
                         float space;
                         float factor = Pane.CalcScaleFactor();
-                        Graphics g = CreateGraphics();
+                        using Graphics g = CreateGraphics();
                         if (Pane.XAxis.IsVisible)//XAxis
                         {
                             space = Pane.XAxis.CalcSpace(g, Pane, factor, out y);
@@ -535,7 +535,7 @@ namespace PLC.Control.Control
                 float y;
                 float n;
                 float factor = Pane.CalcScaleFactor();
-                Graphics g = CreateGraphics();
+                using Graphics g = CreateGraphics();
                 if (Pane.XAxis.IsVisible is true)
                 {
                     n = Pane.XAxis.CalcSpace(g, Pane, factor, out y);
@@ -733,12 +733,12 @@ namespace PLC.Control.Control
         {
             // Enabled only when every active condition holds. Home, Man and Door each drop their
             // condition when false. EEnabled must be true and the current user must rank at least
-            // UserClass, which relies on the enum's numeric order. ManualNum must be a valid index
-            // into the RuntimeData arrays.
+            // UserClass, which relies on the enum's numeric order. ManualNum, and a DoorNum below
+            // 10, must be valid indexes into the RuntimeData arrays.
             if (DoorNum < 10)
                 Enabled = (RuntimeData.回零完成[ManualNum] || Home is false) &&
                 (RuntimeData.Manual[ManualNum] || Man is false) &&
-                (RuntimeData.DoorClose[ManualNum] || Door is false) &&
+                (RuntimeData.DoorClose[DoorNum] || Door is false) &&
                 EEnabled is true && RuntimeData.User >= UserClass;
             else
                 Enabled = (RuntimeData.回零完成[ManualNum] || Home is false) &&

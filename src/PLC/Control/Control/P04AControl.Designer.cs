@@ -211,7 +211,7 @@ namespace PLC.Control.Control
 			this.mainLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.mainLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.mainLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-			this.mainLayout.Controls.Add(this.autoParamsGroupBox, 0, 2);
+			this.mainLayout.Controls.Add(this.autoParamsGroupBox, 1, 2);
 			this.mainLayout.Controls.Add(this.manualParamsGroupBox, 0, 1);
 			this.mainLayout.Controls.Add(this.runControlGroupBox, 1, 1);
 			this.mainLayout.Controls.Add(this.headerLayout, 0, 0);

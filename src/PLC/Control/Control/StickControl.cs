@@ -16,8 +16,8 @@ namespace PLC.Control.Control
         private double _value;
         /// <summary>
         /// Copy of _value clamped to [MinValue, MaxValue]. It sets the bar height and drives the
-        /// out-of-range test, while the printed number uses the unclamped _value. Only the Value
-        /// setter reloads it from _value.
+        /// out-of-range test, while the printed number uses the unclamped _value. ValueAdjust
+        /// reloads it from _value before clamping.
         /// </summary>
         private double _tempValue;
         private double _maxvalue;
@@ -155,8 +155,7 @@ namespace PLC.Control.Control
             get { return _decimalPlaces; }
             set
             {
-                // Negative counts are ignored. This value also sets the format of the labels that
-                // SizeAdjust measures, so the width is refitted.
+                // Negative counts are ignored.
                 if (value >= 0)
                 {
                     _decimalPlaces = value;
@@ -178,6 +177,9 @@ namespace PLC.Control.Control
                 if (value >= 0)
                 {
                     _tickDecimalPlaces = value;
+                    // This sets the format of the labels that SizeAdjust measures, so the width is
+                    // refitted.
+                    Width = SizeAdjust();
                     Invalidate();
                 }
             }
@@ -430,6 +432,7 @@ namespace PLC.Control.Control
                 if (Text != value)
                 {
                     base.Text = value;
+                    Width = SizeAdjust();
                     Invalidate();
                 }
             }
@@ -439,12 +442,13 @@ namespace PLC.Control.Control
 
         /// <summary>
         /// Keeps _tempValue and both range ends inside [MinValue, MaxValue], then makes RangeMin no
-        /// greater than RangeMax, then refits the width. The range ends are written through their
-        /// property setters, so each such write re-enters this method before the outer call goes
-        /// on.
+        /// greater than RangeMax, then refits the width. The range ends are written to their
+        /// fields: through the setters this method would re-enter itself, and with MinValue above
+        /// MaxValue it would swing RangeMax between them without end.
         /// </summary>
         private void ValueAdjust()
         {
+            _tempValue = _value;
             if (_tempValue < MinValue)
             {
                 _tempValue = MinValue;
@@ -455,25 +459,25 @@ namespace PLC.Control.Control
             }
             if (RangeMax < MinValue)
             {
-                RangeMax = MinValue;
+                _rangemax = MinValue;
             }
             else if (RangeMax > MaxValue)
             {
-                RangeMax = MaxValue;
+                _rangemax = MaxValue;
             }
             if (RangeMin < MinValue)
             {
-                RangeMin = MinValue;
+                _rangemin = MinValue;
             }
             else if (RangeMin > MaxValue)
             {
-                RangeMin = MaxValue;
+                _rangemin = MaxValue;
             }
             // This runs after both ends are clamped, so the lower end is pulled down rather than
             // the upper end pushed up. With RangeMax 0.3 and RangeMin 0.5, RangeMin becomes 0.3.
             if (RangeMax < RangeMin)
             {
-                RangeMin = RangeMax;
+                _rangemin = _rangemax;
             }
             Width = SizeAdjust();
         }
@@ -487,13 +491,13 @@ namespace PLC.Control.Control
         private int SizeAdjust()
         {
             float temp_w;
-            Graphics g = CreateGraphics();
+            using Graphics g = CreateGraphics();
             SizeF sf = g.MeasureString(Text, Font);
 
             if (ShowTick)
             {
-                SizeF sf1 = g.MeasureString(MaxValue.ToString("F" + DecimalPlaces.ToString()), Font);
-                SizeF sf2 = g.MeasureString(MinValue.ToString("F" + DecimalPlaces.ToString()), Font);
+                SizeF sf1 = g.MeasureString(MaxValue.ToString("F" + TickDecimalPlaces.ToString()), TickFont);
+                SizeF sf2 = g.MeasureString(MinValue.ToString("F" + TickDecimalPlaces.ToString()), TickFont);
                 if (sf1.Width > sf2.Width)
                 {
                     temp_w = StickWidth + sf1.Width + TickWidth * 2;

@@ -147,10 +147,11 @@ namespace PLC.Control.Control
         {
             get
             {
-                // Parent is null for a root node, so calling this on a root throws.
-                if (this.Index + 1 < this.Parent.Nodes.Count)
+                // A root's siblings are the other roots under parentObject, the view's rootNode;
+                // a node under no parent has no next node.
+                if (this.parentObject != null && this.parentObject.Nodes.IndexOf(this) + 1 < this.parentObject.Nodes.Count)
                 {
-                    return this.Parent.Nodes[this.Index + 1];
+                    return this.parentObject.Nodes[this.parentObject.Nodes.IndexOf(this) + 1];
                 }
                 else
                 {
@@ -490,10 +491,11 @@ namespace PLC.Control.Control
 
                 // Reached only when Enumterm is set, since the earlier int branch returns whenever
                 // Enumterm is null. Both label arrays must be non-empty, and Value is used
-                // directly as an index, so it must lie within the array that is read.
+                // directly as an index; a value outside either array falls through to "".
                 if (this.Value is int id)
                 {
-                    if (Enumterm != null && Enumterm.Length > 0 && EnumtermEn != null && EnumtermEn.Length > 0)
+                    if (Enumterm != null && Enumterm.Length > 0 && EnumtermEn != null && EnumtermEn.Length > 0
+                        && id >= 0 && id < Enumterm.Length && id < EnumtermEn.Length)
                     {
                         // English labels are shown only when the system language is English; every
                         // other language uses the Chinese labels.
