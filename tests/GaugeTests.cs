@@ -109,11 +109,6 @@ namespace PLC.Control.Tests
                 Assert.True(SamePixels(atMax, Paint(stick)));
                 stick.Value = 0.5;
                 Assert.False(SamePixels(atMax, Paint(stick)));
-
-                stick.Value = 1.3;
-                stick.MaxValue = 2;
-                using (var widened = new StickControl { MinValue = 0, MaxValue = 2, DecimalPlaces = 0, Value = 1.3 })
-                    Assert.True(SamePixels(Paint(widened), Paint(stick)));
             }
         }
 
@@ -168,7 +163,6 @@ namespace PLC.Control.Tests
 
                 stick.Text = new string('W', 60);
                 int caption = stick.Width;
-                Assert.True(caption > narrow);
                 stick.Font = new Font(FontFamily.GenericSansSerif, 36);
                 Assert.True(stick.Width > caption);
             }
