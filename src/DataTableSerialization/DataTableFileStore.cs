@@ -26,7 +26,7 @@ namespace DataTableSerialization
                 throw new System.ArgumentNullException(nameof(table));
             }
             DataTable tableToWrite = table;
-            if (table != null && string.IsNullOrEmpty(table.TableName))
+            if (string.IsNullOrEmpty(table.TableName))
             {
                 // WriteXml refuses a table without a name; a copy is renamed so the caller's table
                 // keeps its own name.

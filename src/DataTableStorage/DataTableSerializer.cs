@@ -35,7 +35,7 @@ namespace DataTableStorage
             DataTable data = table;
             // WriteXml needs a table name, so an unnamed table is copied and named "Table",
             // leaving the caller's table unchanged.
-            if (data != null && string.IsNullOrEmpty(data.TableName))
+            if (string.IsNullOrEmpty(data.TableName))
             {
                 data = table.Copy();
                 data.TableName = "Table";

@@ -74,7 +74,6 @@ namespace PLC.Control.Control
                 if (_value != value)
                 {
                     _value = value;
-                    _displayValue = value;
                     ConstrainValues();
                     Invalidate();
                     OnValueChanged();

@@ -102,7 +102,6 @@ namespace PLC.Control.Control
                 if (_value != value)
                 {
                     _value = value;
-                    _tempValue = value;
                     ValueAdjust();
                     Invalidate();
                     OnValueChanged();
@@ -159,7 +158,6 @@ namespace PLC.Control.Control
                 if (value >= 0)
                 {
                     _decimalPlaces = value;
-                    Width = SizeAdjust();
                     Invalidate();
                 }
             }

@@ -24,7 +24,7 @@ namespace PLC.Control.EncryptDataTable
         throw new System.ArgumentNullException(nameof(table));
       using Stream stream = new FileStream(path, FileMode.Create);
       // WriteXml throws on a table without a name, so an unnamed table gets one first.
-      if (table != null && string.IsNullOrEmpty(table.TableName))
+      if (string.IsNullOrEmpty(table.TableName))
         table.TableName = "Table";
       // The inline schema lets Deserialize rebuild columns and types into an empty DataTable.
       table.WriteXml(stream, XmlWriteMode.WriteSchema);
