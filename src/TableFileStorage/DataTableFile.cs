@@ -11,30 +11,30 @@ namespace TableFileStorage
     internal class DataTableFile
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DataTable LoadTable(string c)
+        public static DataTable LoadTable(string path)
         {
             BinaryFormatter binaryFormatter = new BinaryFormatter();
             // The binder must be set before Deserialize so that every type named in the stream
             // passes through BindToType.
             binaryFormatter.Binder = new TableBinder();
-            using Stream stream = new FileStream(c, FileMode.Open, FileAccess.Read, FileShare.Read);
+            using Stream stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
             DataTable result = (DataTable)binaryFormatter.Deserialize(stream);
             stream.Close();
             return result;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void SaveTable(DataTable c, string e)
+        public static void SaveTable(DataTable table, string path)
         {
-            if (c == null)
+            if (table == null)
             {
-                throw new ArgumentNullException(nameof(c));
+                throw new ArgumentNullException(nameof(table));
             }
             BinaryFormatter binaryFormatter = new BinaryFormatter();
             // FileMode.Create replaces an existing file, so a save always starts from an empty
             // file.
-            using Stream stream = new FileStream(e, FileMode.Create);
-            binaryFormatter.Serialize(stream, c);
+            using Stream stream = new FileStream(path, FileMode.Create);
+            binaryFormatter.Serialize(stream, table);
             stream.Close();
         }
 

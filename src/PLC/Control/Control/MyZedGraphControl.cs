@@ -132,27 +132,27 @@ namespace PLC.Control.Control
         /// <summary>
         /// Releasing any key clears the key, even while Ctrl is still held.
         /// </summary>
-        private void MyZedGraphControl_KeyUp(object c, KeyEventArgs e) => pressedKey = Keys.None;
+        private void MyZedGraphControl_KeyUp(object sender, KeyEventArgs e) => pressedKey = Keys.None;
 
         /// <summary>
         /// Only the most recent key is kept; pressing another key while holding Ctrl replaces
         /// ControlKey.
         /// </summary>
-        private void MyZedGraphControl_KeyDown(object c, KeyEventArgs e) => pressedKey = e.KeyCode;
+        private void MyZedGraphControl_KeyDown(object sender, KeyEventArgs e) => pressedKey = e.KeyCode;
 
         /// <summary>
         /// One-shot: stopping first means the chart-pan flag clears once, ChartMoveRestoreTime
         /// (3000 ms by default) after the last mouse-up or focus loss, and not again.
         /// </summary>
-        private void Timer1_Tick(object c, EventArgs e)
+        private void Timer1_Tick(object sender, EventArgs e)
         {
             timer1.Stop();
             IsMoveChart = false;
         }
 
-        private void MyZedGraphControl_ZoomEvent(ZedGraphControl c, ZoomState e, ZoomState g)
+        private void MyZedGraphControl_ZoomEvent(ZedGraphControl sender, ZoomState oldState, ZoomState newState)
         {
-            GraphPane Pane = c.GraphPane;
+            GraphPane Pane = sender.GraphPane;
             if (Pane is not null)
             {
                 // Uses |= and not ||, so every axis is clamped even after one has already changed.
@@ -241,7 +241,7 @@ namespace PLC.Control.Control
             return false;
         }
 
-        private void MyZedGraphControl_MouseWheel(object c, MouseEventArgs e)
+        private void MyZedGraphControl_MouseWheel(object sender, MouseEventArgs e)
         {
             lock (this)
             {
@@ -335,7 +335,7 @@ namespace PLC.Control.Control
             }
         }
 
-        private void ZoomAxis(Axis Axis, int e)
+        private void ZoomAxis(Axis Axis, int delta)
         {
             switch (Axis.Type)
             {
@@ -344,7 +344,7 @@ namespace PLC.Control.Control
                     // 0..100 a negative delta gives -5..105 and a positive delta gives 5..95. A
                     // zero delta counts as zoom-in.
                     double n = (Axis.Scale.Max - Axis.Scale.Min) * 0.05;
-                    if (e < 0)
+                    if (delta < 0)
                     {
                         Axis.Scale.Max += n;
                         Axis.Scale.Min -= n;
@@ -365,7 +365,7 @@ namespace PLC.Control.Control
                     XDate xMax = new(Axis.Scale.Max);
                     XDate xMin = new(Axis.Scale.Min);
                     double xV = (xMax.DateTime - xMin.DateTime).TotalSeconds * 0.05;
-                    if (e < 0)
+                    if (delta < 0)
                     {
                         xMax.AddSeconds(xV);
                         xMin.AddSeconds(-xV);
@@ -397,7 +397,7 @@ namespace PLC.Control.Control
             Invalidate();
         }
 
-        private void MyZedGraphControl_LostFocus(object c, EventArgs e)
+        private void MyZedGraphControl_LostFocus(object sender, EventArgs e)
         {
             if (IsMoveChart)
             {
@@ -415,7 +415,7 @@ namespace PLC.Control.Control
             pressedKey = Keys.None;
         }
 
-        private bool MyZedGraphControl_MouseUpEvent(ZedGraphControl c, MouseEventArgs e)
+        private bool MyZedGraphControl_MouseUpEvent(ZedGraphControl sender, MouseEventArgs e)
         {
             if (IsMoveChart)
             {
@@ -432,11 +432,11 @@ namespace PLC.Control.Control
             return false;
         }
 
-        private bool MyZedGraphControl_MouseMoveEvent(ZedGraphControl c, MouseEventArgs e)
+        private bool MyZedGraphControl_MouseMoveEvent(ZedGraphControl sender, MouseEventArgs e)
         {
             lock (this)
             {
-                GraphPane Pane = c.GraphPane;
+                GraphPane Pane = sender.GraphPane;
                 PointF point = new(e.X, e.Y);
                 if (IsMoveChart)
                 {
@@ -453,7 +453,7 @@ namespace PLC.Control.Control
                         // distance since the last one.
                         mouseDownPoint = point;
                         axisMoveEvent?.Invoke(this, Pane.XAxis);
-                        c.Invalidate();
+                        sender.Invalidate();
                         return true;
                     }
                     else if (IsMoveAxisX2 is true)
@@ -464,7 +464,7 @@ namespace PLC.Control.Control
                         Pane.X2Axis.Scale.Min -= offset;
                         mouseDownPoint = point;
                         axisMoveEvent?.Invoke(this, Pane.X2Axis);
-                        c.Invalidate();
+                        sender.Invalidate();
                         return true;
                     }
                     else
@@ -484,7 +484,7 @@ namespace PLC.Control.Control
                     Pane.YAxisList[MoveY_Num].Scale.Min += offset;
                     mouseDownPoint = point;
                     axisMoveEvent?.Invoke(this, Pane.YAxisList[MoveY_Num]);
-                    c.Invalidate();
+                    sender.Invalidate();
                     return true;
                 }
                 else if (IsMoveAxisY2 is true && MoveY_Num >= 0)
@@ -495,16 +495,16 @@ namespace PLC.Control.Control
                     Pane.Y2AxisList[MoveY_Num].Scale.Min += offset;
                     mouseDownPoint = point;
                     axisMoveEvent?.Invoke(this, Pane.Y2AxisList[MoveY_Num]);
-                    c.Invalidate();
+                    sender.Invalidate();
                     return true;
                 }
             }
             return false;
         }
 
-        private bool MyZedGraphControl_MouseDownEvent(ZedGraphControl c, MouseEventArgs e)
+        private bool MyZedGraphControl_MouseDownEvent(ZedGraphControl sender, MouseEventArgs e)
         {
-            GraphPane Pane = c.GraphPane;
+            GraphPane Pane = sender.GraphPane;
             mouseDownPoint = new(e.X, e.Y);
 
             // A chart pan starts with the middle button, or the left button while Ctrl is the last
@@ -514,7 +514,7 @@ namespace PLC.Control.Control
             {
                 if (Pane.Chart.Rect.Contains(mouseDownPoint) is true)
                 {
-                    if ((c.IsEnableHPan || c.IsEnableVPan) is true)
+                    if ((sender.IsEnableHPan || sender.IsEnableVPan) is true)
                     {
                         IsMoveChart = true;
                         IsMoveAxisX = false;

@@ -15,7 +15,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 更新狀態
         /// </summary>
-        private void RefreshAxisStatus(object c, EventArgs e)
+        private void RefreshAxisStatus(object sender, EventArgs e)
         {
             // The timer is stopped for the whole refresh so a slow pass cannot overlap the next
             // tick; it is restarted at the end only while RuntimeData.Runing is true, so once that
@@ -222,7 +222,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定細分度
         /// </summary>
-        private void SaveSubdivide(object c, EventArgs e)
+        private void SaveSubdivide(object sender, EventArgs e)
         {
             // Every save handler checks isLoaded so that values written into the inputs while the
             // panel is filled do not change the axis or write the parameter file.
@@ -237,7 +237,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定轉一圈進給距離
         /// </summary>
-        private void SaveTurnDistance(object c, EventArgs e)
+        private void SaveTurnDistance(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -248,7 +248,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定最大速度
         /// </summary>
-        private void SaveMaxVelocity(object c, EventArgs e)
+        private void SaveMaxVelocity(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -259,7 +259,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定加速度
         /// </summary>
-        private void SaveAcceleration(object c, EventArgs e)
+        private void SaveAcceleration(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -272,7 +272,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定減速度
         /// </summary>
-        private void SaveDeceleration(object c, EventArgs e)
+        private void SaveDeceleration(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -283,7 +283,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定快速點動速度
         /// </summary>
-        private void SaveJogFast(object c, EventArgs e)
+        private void SaveJogFast(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -298,7 +298,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定慢速點動速度
         /// </summary>
-        private void SaveJogSlow(object c, EventArgs e)
+        private void SaveJogSlow(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -310,7 +310,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定原點復歸模式
         /// </summary>
-        private void SaveHomingMode(object c, EventArgs e)
+        private void SaveHomingMode(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -340,7 +340,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定原點復歸高速度
         /// </summary>
-        private void SaveHomeVelHigh(object c, EventArgs e)
+        private void SaveHomeVelHigh(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -351,7 +351,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定原點復歸低速度
         /// </summary>
-        private void SaveHomeVelLow(object c, EventArgs e)
+        private void SaveHomeVelLow(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -362,7 +362,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定原點偏移
         /// </summary>
-        private void SaveHomeOffset(object c, EventArgs e)
+        private void SaveHomeOffset(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -373,7 +373,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定名稱
         /// </summary>
-        private void SaveAxisName(object c, EventArgs e)
+        private void SaveAxisName(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -384,7 +384,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 切換軸電源
         /// </summary>
-        private void ToggleAxisPower(object c, MouseEventArgs e)
+        private void ToggleAxisPower(object sender, MouseEventArgs e)
         {
             // Only the developer user may switch power, and only when the axis has a PowerOnY
             // output; otherwise the click does nothing.
@@ -536,7 +536,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 載入:填入軸選單、原點復歸模式與顯示中軸的設定,運行中時開始更新
         /// </summary>
-        private void OnControlLoad(object c, EventArgs e)
+        private void OnControlLoad(object sender, EventArgs e)
         {
             homingModeCombo.Items.AddRange(Enum.GetNames(typeof(AxisModule.HomeMode)));
             for (int i = 0; i < AxisModule.Axis.Count; i++)
@@ -553,7 +553,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 切換顯示的軸
         /// </summary>
-        private void ChangeManualSwitch(object c, EventArgs e)
+        private void ChangeManualSwitch(object sender, EventArgs e)
         {
             axisIndex = manualSwitchComboBox.SelectedIndex;
             ShowAxisSettings();
@@ -586,7 +586,7 @@ namespace PLC.Control.Control
         /// <summary>
         /// 設定單位
         /// </summary>
-        private void ChangeFeederType(object c, EventArgs e)
+        private void ChangeFeederType(object sender, EventArgs e)
         {
             if (isLoaded)
             {
@@ -597,51 +597,51 @@ namespace PLC.Control.Control
         /// <summary>
         /// 正向點動:按住時 Jog_P
         /// </summary>
-        private void JogRightDown(object c, MouseEventArgs e)
+        private void JogRightDown(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Jog_P = true;
         }
-        private void JogRightUp(object c, MouseEventArgs e)
+        private void JogRightUp(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Jog_P = false;
         }
-        private void JogRightLeave(object c, EventArgs e)
+        private void JogRightLeave(object sender, EventArgs e)
         {
             AxisModule.Axis[axisIndex].Jog_P = false;
         }
         /// <summary>
         /// 反向點動:按住時 Jog_N
         /// </summary>
-        private void JogLeftDown(object c, MouseEventArgs e)
+        private void JogLeftDown(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Jog_N = true;
         }
-        private void JogLeftUp(object c, MouseEventArgs e)
+        private void JogLeftUp(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Jog_N = false;
         }
-        private void JogLeftLeave(object c, EventArgs e)
+        private void JogLeftLeave(object sender, EventArgs e)
         {
             AxisModule.Axis[axisIndex].Jog_N = false;
         }
         /// <summary>
         /// 停止
         /// </summary>
-        private void ToggleCylinder(object c, MouseEventArgs e)
+        private void ToggleCylinder(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Stop();
         }
         /// <summary>
         /// 原點復歸
         /// </summary>
-        private void ToggleLeftBelt(object c, MouseEventArgs e)
+        private void ToggleLeftBelt(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Home();
         }
         /// <summary>
         /// 移動到目標位置
         /// </summary>
-        private void ToggleRightBelt(object c, MouseEventArgs e)
+        private void ToggleRightBelt(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Move();
         }

@@ -25,7 +25,7 @@ namespace PLC.Control.Control
 
         #region 键盘事件
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void OnTextBoxClick(object c, EventArgs e)
+        private void OnTextBoxClick(object sender, EventArgs e)
         {
             StrKeyPad.InputTextBox.Text = this.Text;
             // The keypad is a shared dialog, so its input box is seeded with this field's text
