@@ -73,41 +73,41 @@ namespace PLC.Control.Tests
             Axis0.Speed = 1.5;
             Axis0.Position = 2;
             Tick();
-            Assert.True(Get<MyButton>("cylinderExtendButton").Enabled);
-            Assert.False(Get<MyButton>("leftBeltForwardButton").Enabled || Get<MyButton>("rightBeltForwardButton").Enabled);
-            Assert.True(Get<RadioButton>("innerBeltOutputRadioButton").Checked);
-            Assert.Equal(System.Drawing.Color.Red, Get<RadioButton>("door02OutputRadioButton").ForeColor);
-            Assert.True(Get<RadioButton>("detectRadioButton").Checked && Get<RadioButton>("door2InputRadioButton").Checked && Get<RadioButton>("separateInputRadioButton").Checked);
-            Assert.False(Get<RadioButton>("telescopicInputRadioButton").Checked || Get<RadioButton>("generalInputRadioButton").Checked);
-            Assert.Equal("气缸2正轉進行原點復歸中", Get<MyLabel>("cylinder2Label").Text);
-            Assert.Equal("气缸流离7", Get<MyLabel>("cylinderSeparateLabel").Text);
-            Assert.Equal(System.Drawing.Color.Red, Get<MyLabel>("cylinderSeparateLabel").ForeColor);
-            Assert.Equal("左侧皮带-1.500:度s", Get<MyLabel>("leftBeltLabel").Text);
-            Assert.Equal("左右皮带-2.0000:度", Get<MyLabel>("bothBeltsLabel").Text);
+            Assert.True(Get<MyButton>("stopButton").Enabled);
+            Assert.False(Get<MyButton>("homingButton").Enabled || Get<MyButton>("moveButton").Enabled);
+            Assert.True(Get<RadioButton>("busyCheck").Checked);
+            Assert.Equal(System.Drawing.Color.Red, Get<RadioButton>("alarmCheck").ForeColor);
+            Assert.True(Get<RadioButton>("positiveLimitCheck").Checked && Get<RadioButton>("jogNegativeCheck").Checked && Get<RadioButton>("jogFastCheck").Checked);
+            Assert.False(Get<RadioButton>("negativeLimitCheck").Checked || Get<RadioButton>("jogPositiveCheck").Checked);
+            Assert.Equal("气缸2正轉進行原點復歸中", Get<MyLabel>("statusLabel").Text);
+            Assert.Equal("气缸流离7", Get<MyLabel>("errorLabel").Text);
+            Assert.Equal(System.Drawing.Color.Red, Get<MyLabel>("errorLabel").ForeColor);
+            Assert.Equal("左侧皮带-1.500:度s", Get<MyLabel>("speedLabel").Text);
+            Assert.Equal("左右皮带-2.0000:度", Get<MyLabel>("positionLabel").Text);
 
             Axis0.Busy = false;
             Axis0.Error = 0;
             Tick();
-            Assert.False(Get<MyButton>("cylinderExtendButton").Enabled);
-            Assert.True(Get<MyButton>("leftBeltForwardButton").Enabled && Get<MyButton>("rightBeltForwardButton").Enabled);
-            Assert.Equal("气缸流离目前無異常", Get<MyLabel>("cylinderSeparateLabel").Text);
-            Assert.Equal(System.Drawing.Color.Green, Get<MyLabel>("cylinderSeparateLabel").ForeColor);
+            Assert.False(Get<MyButton>("stopButton").Enabled);
+            Assert.True(Get<MyButton>("homingButton").Enabled && Get<MyButton>("moveButton").Enabled);
+            Assert.Equal("气缸流离目前無異常", Get<MyLabel>("errorLabel").Text);
+            Assert.Equal(System.Drawing.Color.Green, Get<MyLabel>("errorLabel").ForeColor);
         }
 
         [Fact]
         public void RefreshShowsThePointTableOnPage1()
         {
             Show();
-            Get<MyTabControl>("statusTabControl").SelectedIndex = 1;
+            Get<MyTabControl>("tabControl").SelectedIndex = 1;
             Axis0.DotRun[3] = true;
             Axis0.DotFlags = 1 << 5;
             Axis0.DotPosition[15] = 1.25;
             Axis0.DotMaxVel[0] = 2;
             Tick();
-            Assert.True(Get<RadioButton>("status3RadioButton").Checked && Get<RadioButton>("status21RadioButton").Checked);
-            Assert.False(Get<RadioButton>("status4RadioButton").Checked || Get<RadioButton>("status20RadioButton").Checked);
-            Assert.Equal("1.2500度", Get<MyLabel>("inputFault15Label").Text);
-            Assert.Equal("2.0000度s", Get<MyLabel>("outputFault0Label").Text);
+            Assert.True(Get<RadioButton>("dotRunCheck3").Checked && Get<RadioButton>("dotFlagCheck5").Checked);
+            Assert.False(Get<RadioButton>("dotRunCheck4").Checked || Get<RadioButton>("dotFlagCheck4").Checked);
+            Assert.Equal("1.2500度", Get<MyLabel>("dotPositionLabel15").Text);
+            Assert.Equal("2.0000度s", Get<MyLabel>("dotMaxVelLabel0").Text);
         }
 
         /// <summary>Clicks the input, answers the keypad with text and closes any message; true when a message came.</summary>
@@ -142,18 +142,18 @@ namespace PLC.Control.Tests
         public void SettingsChangeTheAxisAndTheFileOnlyAfterLoadAndWithinRange()
         {
             Show();
-            Assert.Equal(5000, Get<IndexTextBox>("manualBeltSpeedTextBox").Value);
+            Assert.Equal(5000, Get<IndexTextBox>("subdivideInput").Value);
             Assert.False(File.Exists(ParameterFile));
 
-            Get<IndexTextBox>("backForthTimeTextBox").Value = 300;
-            Get<IndexTextBox>("manualBelt1SpeedTextBox").Value = 30;
+            Get<IndexTextBox>("accelerationInput").Value = 300;
+            Get<IndexTextBox>("jogFastInput").Value = 30;
             Assert.Equal(300, Axis0.Acc);
-            Assert.True(Enter(Get<IndexTextBox>("manualFeedBeltSpeedTextBox"), "31"));
-            Assert.True(Enter(Get<IndexTextBox>("manualFeedBeltSpeedTextBox"), "X"));
+            Assert.True(Enter(Get<IndexTextBox>("jogSlowInput"), "31"));
+            Assert.True(Enter(Get<IndexTextBox>("jogSlowInput"), "X"));
             Assert.Equal(1, Axis0.Jog_Slow);
-            Assert.False(Enter(Get<IndexTextBox>("manualFeedBeltSpeedTextBox"), "25"));
+            Assert.False(Enter(Get<IndexTextBox>("jogSlowInput"), "25"));
             Assert.Equal(25, Axis0.Jog_Slow);
-            Assert.Equal(25, Get<IndexTextBox>("manualBelt1SpeedTextBox").MinNum);
+            Assert.Equal(25, Get<IndexTextBox>("jogFastInput").MinNum);
 
             AxisModule.Axis.Clear();
             new AxisModule(ParameterFile, 2);
@@ -167,7 +167,7 @@ namespace PLC.Control.Tests
             var log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PLC.log");
             File.AppendAllText(log, "");
             long length = new FileInfo(log).Length;
-            var powerCheck = Get<MyRadioButton>("door01AOutputRadioButton");
+            var powerCheck = Get<MyRadioButton>("powerOnCheck");
             Base.LoginName = "tester";
             RuntimeData.User = RuntimeData.UserClass.Soarvisor;
             Axis0.PowerOnY = 3;
@@ -190,12 +190,12 @@ namespace PLC.Control.Tests
         public void AxisChoiceUnitJogAndCommandsActOnTheAxisShown()
         {
             Show();
-            Get<ComboBox>("manualSwitchComboBox").SelectedIndex = 1;
-            Assert.Equal("B", Get<StrTextBox>("currentRecipeNameTextBox").Text);
-            Assert.Equal(40, Get<IndexTextBox>("manualBelt1SpeedTextBox").Value);
+            Get<ComboBox>("axisCombo").SelectedIndex = 1;
+            Assert.Equal("B", Get<StrTextBox>("axisNameText").Text);
+            Assert.Equal(40, Get<IndexTextBox>("jogFastInput").Value);
             Assert.False(File.Exists(ParameterFile));
 
-            Get<IndexComboBox>("manualRecipeComboBox").SelectedIndex = 1;
+            Get<IndexComboBox>("unitCombo").SelectedIndex = 1;
             Assert.Equal(1, Axis1.Unit);
             Assert.True(File.Exists(ParameterFile));
 
@@ -209,19 +209,19 @@ namespace PLC.Control.Tests
             Assert.False(Axis1.Jog_P || Axis1.Jog_N);
 
             Axis1.Busy = Axis1.Jog_P = true;
-            Click(Get<MyButton>("cylinderExtendButton"));
+            Click(Get<MyButton>("stopButton"));
             Assert.False(Axis1.Busy || Axis1.Jog_P);
             Axis1.Position = 9;
             Axis1.Status = AxisModule.PulseStatus.馬達轉動中;
-            Click(Get<MyButton>("leftBeltForwardButton"));
+            Click(Get<MyButton>("homingButton"));
             Assert.True(Axis1.IsHomed);
             Assert.Equal(0, Axis1.Position);
             Assert.Equal(AxisModule.PulseStatus.原點復歸完成, Axis1.Status);
             Axis1.TargetPosition = 5;
-            Click(Get<MyButton>("rightBeltForwardButton"));
+            Click(Get<MyButton>("moveButton"));
             Assert.Equal(5, Axis1.Position);
             Tick();
-            Assert.Equal("左右皮带-5.0000:一般", Get<MyLabel>("bothBeltsLabel").Text);
+            Assert.Equal("左右皮带-5.0000:一般", Get<MyLabel>("positionLabel").Text);
 
             Assert.False(Axis0.Jog_P || Axis0.Jog_N || Axis0.IsHomed);
             Assert.Equal(0, Axis0.Unit);

@@ -21,45 +21,45 @@ namespace PLC.Control.Control
 		{
 			components = new System.ComponentModel.Container();
 			toolTip = new ToolTip(components);
-			manualRecipeComboBox = new IndexComboBox();
+			unitCombo = new IndexComboBox();
 			refreshTimer = new System.Windows.Forms.Timer(components);
 			mainLayout = new TableLayoutPanel();
 			autoParamsGroupBox = new MyGroupBox();
 			autoParamsLayout = new TableLayoutPanel();
-			autoRecipeComboBox = new IndexComboBox();
+			homingModeCombo = new IndexComboBox();
 			autoBeltSpeedLabel = new Label();
 			autoBeltSpeedUnitLabel = new Label();
 			autoRecipeLabel = new Label();
-			mainBeltSpeedTextBox = new IndexTextBox();
+			homeVelHighInput = new IndexTextBox();
 			autoAngleCorrectionLabel = new Label();
-			autoDifferentialSpeedTextBox = new IndexTextBox();
+			homeVelLowInput = new IndexTextBox();
 			autoDifferentialSpeedUnitLabel = new Label();
 			limitAngleLabel = new Label();
-			limitAngleTextBox = new IndexTextBox();
+			homeOffsetInput = new IndexTextBox();
 			limitAngleUnitLabel = new Label();
 			manualParamsGroupBox = new MyGroupBox();
 			manualParamsLayout = new TableLayoutPanel();
 			manualRecipeLabel = new Label();
 			manualSpeedLabel = new Label();
-			manualBeltSpeedTextBox = new IndexTextBox();
+			subdivideInput = new IndexTextBox();
 			manualAngleCorrectionLabel = new Label();
-			manualDifferentialSpeedTextBox = new IndexTextBox();
+			turnDistanceInput = new IndexTextBox();
 			manualDifferentialSpeedUnitLabel = new Label();
 			dischargeTimeLabel = new Label();
-			dischargeTimeTextBox = new IndexTextBox();
+			maxVelocityInput = new IndexTextBox();
 			dischargeTimeUnitLabel = new Label();
 			backForthTimeLabel = new Label();
-			backForthTimeTextBox = new IndexTextBox();
+			accelerationInput = new IndexTextBox();
 			backForthTimeUnitLabel = new Label();
 			reciprocalIntervalLabel = new Label();
-			reciprocalIntervalTextBox = new IndexTextBox();
+			decelerationInput = new IndexTextBox();
 			reciprocalIntervalUnitLabel = new Label();
 			runControlGroupBox = new MyGroupBox();
 			runControlLayout = new TableLayoutPanel();
 			jogRightButton = new MyButton();
 			jogLeftButton = new MyButton();
-			manualFeedBeltSpeedTextBox = new IndexTextBox();
-			manualBelt1SpeedTextBox = new IndexTextBox();
+			jogSlowInput = new IndexTextBox();
+			jogFastInput = new IndexTextBox();
 			belt1Label = new Label();
 			feedBeltLabel = new Label();
 			feedBeltUnitLabel = new Label();
@@ -68,95 +68,95 @@ namespace PLC.Control.Control
 			headerLayout = new TableLayoutPanel();
 			manualSwitchLabel = new Label();
 			currentRecipeLabel = new Label();
-			manualSwitchComboBox = new ComboBox();
-			currentRecipeNameTextBox = new StrTextBox();
-			statusTabControl = new MyTabControl();
+			axisCombo = new ComboBox();
+			axisNameText = new StrTextBox();
+			tabControl = new MyTabControl();
 			ioTabPage = new TabPage();
 			ioLayout = new TableLayoutPanel();
-			cylinder2Label = new MyLabel();
-			cylinderSeparateLabel = new MyLabel();
-			detectRadioButton = new RadioButton();
-			leftBeltLabel = new MyLabel();
-			rightBeltLabel = new MyLabel();
-			bothBeltsLabel = new MyLabel();
-			separateInputRadioButton = new RadioButton();
-			door2InputRadioButton = new RadioButton();
-			generalInputRadioButton = new RadioButton();
-			telescopicInputRadioButton = new RadioButton();
-			cylinderExtendButton = new MyButton();
-			leftBeltForwardButton = new MyButton();
-			rightBeltForwardButton = new MyButton();
-			door01AOutputRadioButton = new MyRadioButton();
-			door02OutputRadioButton = new RadioButton();
-			innerBeltOutputRadioButton = new RadioButton();
-			separateOutputRadioButton = new RadioButton();
-			debrisOutputRadioButton = new RadioButton();
+			statusLabel = new MyLabel();
+			errorLabel = new MyLabel();
+			positiveLimitCheck = new RadioButton();
+			speedLabel = new MyLabel();
+			targetPositionLabel = new MyLabel();
+			positionLabel = new MyLabel();
+			jogFastCheck = new RadioButton();
+			jogNegativeCheck = new RadioButton();
+			jogPositiveCheck = new RadioButton();
+			negativeLimitCheck = new RadioButton();
+			stopButton = new MyButton();
+			homingButton = new MyButton();
+			moveButton = new MyButton();
+			powerOnCheck = new MyRadioButton();
+			alarmCheck = new RadioButton();
+			busyCheck = new RadioButton();
+			homingCheck = new RadioButton();
+			homedCheck = new RadioButton();
 			alarmTabPage = new TabPage();
 			alarmLayout = new TableLayoutPanel();
-			outputFault15Label = new MyLabel();
-			outputFault14Label = new MyLabel();
-			outputFault13Label = new MyLabel();
-			outputFault12Label = new MyLabel();
-			outputFault11Label = new MyLabel();
-			outputFault10Label = new MyLabel();
-			outputFault9Label = new MyLabel();
-			outputFault8Label = new MyLabel();
-			outputFault7Label = new MyLabel();
-			outputFault6Label = new MyLabel();
-			outputFault5Label = new MyLabel();
-			outputFault4Label = new MyLabel();
-			outputFault3Label = new MyLabel();
-			outputFault2Label = new MyLabel();
-			outputFault1Label = new MyLabel();
-			outputFault0Label = new MyLabel();
-			status16RadioButton = new RadioButton();
-			status0RadioButton = new RadioButton();
-			inputFault0Label = new MyLabel();
-			status1RadioButton = new RadioButton();
-			status2RadioButton = new RadioButton();
-			status3RadioButton = new RadioButton();
-			status4RadioButton = new RadioButton();
-			status5RadioButton = new RadioButton();
-			status6RadioButton = new RadioButton();
-			status7RadioButton = new RadioButton();
-			status8RadioButton = new RadioButton();
-			status9RadioButton = new RadioButton();
-			status10RadioButton = new RadioButton();
-			status11RadioButton = new RadioButton();
-			status12RadioButton = new RadioButton();
-			status13RadioButton = new RadioButton();
-			status14RadioButton = new RadioButton();
-			status15RadioButton = new RadioButton();
-			status17RadioButton = new RadioButton();
-			status18RadioButton = new RadioButton();
-			status19RadioButton = new RadioButton();
-			status20RadioButton = new RadioButton();
-			status21RadioButton = new RadioButton();
-			status22RadioButton = new RadioButton();
-			status23RadioButton = new RadioButton();
-			status24RadioButton = new RadioButton();
-			status25RadioButton = new RadioButton();
-			status26RadioButton = new RadioButton();
-			status27RadioButton = new RadioButton();
-			status28RadioButton = new RadioButton();
-			status29RadioButton = new RadioButton();
-			status30RadioButton = new RadioButton();
-			status31RadioButton = new RadioButton();
-			inputFault1Label = new MyLabel();
-			inputFault2Label = new MyLabel();
-			inputFault3Label = new MyLabel();
-			inputFault4Label = new MyLabel();
-			inputFault5Label = new MyLabel();
-			inputFault6Label = new MyLabel();
-			inputFault7Label = new MyLabel();
-			inputFault8Label = new MyLabel();
-			inputFault9Label = new MyLabel();
-			inputFault10Label = new MyLabel();
-			inputFault11Label = new MyLabel();
-			inputFault12Label = new MyLabel();
-			inputFault13Label = new MyLabel();
-			inputFault14Label = new MyLabel();
-			inputFault15Label = new MyLabel();
+			dotMaxVelLabel15 = new MyLabel();
+			dotMaxVelLabel14 = new MyLabel();
+			dotMaxVelLabel13 = new MyLabel();
+			dotMaxVelLabel12 = new MyLabel();
+			dotMaxVelLabel11 = new MyLabel();
+			dotMaxVelLabel10 = new MyLabel();
+			dotMaxVelLabel9 = new MyLabel();
+			dotMaxVelLabel8 = new MyLabel();
+			dotMaxVelLabel7 = new MyLabel();
+			dotMaxVelLabel6 = new MyLabel();
+			dotMaxVelLabel5 = new MyLabel();
+			dotMaxVelLabel4 = new MyLabel();
+			dotMaxVelLabel3 = new MyLabel();
+			dotMaxVelLabel2 = new MyLabel();
+			dotMaxVelLabel1 = new MyLabel();
+			dotMaxVelLabel0 = new MyLabel();
+			dotFlagCheck0 = new RadioButton();
+			dotRunCheck0 = new RadioButton();
+			dotPositionLabel0 = new MyLabel();
+			dotRunCheck1 = new RadioButton();
+			dotRunCheck2 = new RadioButton();
+			dotRunCheck3 = new RadioButton();
+			dotRunCheck4 = new RadioButton();
+			dotRunCheck5 = new RadioButton();
+			dotRunCheck6 = new RadioButton();
+			dotRunCheck7 = new RadioButton();
+			dotRunCheck8 = new RadioButton();
+			dotRunCheck9 = new RadioButton();
+			dotRunCheck10 = new RadioButton();
+			dotRunCheck11 = new RadioButton();
+			dotRunCheck12 = new RadioButton();
+			dotRunCheck13 = new RadioButton();
+			dotRunCheck14 = new RadioButton();
+			dotRunCheck15 = new RadioButton();
+			dotFlagCheck1 = new RadioButton();
+			dotFlagCheck2 = new RadioButton();
+			dotFlagCheck3 = new RadioButton();
+			dotFlagCheck4 = new RadioButton();
+			dotFlagCheck5 = new RadioButton();
+			dotFlagCheck6 = new RadioButton();
+			dotFlagCheck7 = new RadioButton();
+			dotFlagCheck8 = new RadioButton();
+			dotFlagCheck9 = new RadioButton();
+			dotFlagCheck10 = new RadioButton();
+			dotFlagCheck11 = new RadioButton();
+			dotFlagCheck12 = new RadioButton();
+			dotFlagCheck13 = new RadioButton();
+			dotFlagCheck14 = new RadioButton();
+			dotFlagCheck15 = new RadioButton();
+			dotPositionLabel1 = new MyLabel();
+			dotPositionLabel2 = new MyLabel();
+			dotPositionLabel3 = new MyLabel();
+			dotPositionLabel4 = new MyLabel();
+			dotPositionLabel5 = new MyLabel();
+			dotPositionLabel6 = new MyLabel();
+			dotPositionLabel7 = new MyLabel();
+			dotPositionLabel8 = new MyLabel();
+			dotPositionLabel9 = new MyLabel();
+			dotPositionLabel10 = new MyLabel();
+			dotPositionLabel11 = new MyLabel();
+			dotPositionLabel12 = new MyLabel();
+			dotPositionLabel13 = new MyLabel();
+			dotPositionLabel14 = new MyLabel();
+			dotPositionLabel15 = new MyLabel();
 			mainLayout.SuspendLayout();
 			autoParamsGroupBox.SuspendLayout();
 			autoParamsLayout.SuspendLayout();
@@ -165,41 +165,41 @@ namespace PLC.Control.Control
 			runControlGroupBox.SuspendLayout();
 			runControlLayout.SuspendLayout();
 			headerLayout.SuspendLayout();
-			statusTabControl.SuspendLayout();
+			tabControl.SuspendLayout();
 			ioTabPage.SuspendLayout();
 			ioLayout.SuspendLayout();
 			alarmTabPage.SuspendLayout();
 			alarmLayout.SuspendLayout();
 			SuspendLayout();
 			// 
-			// manualRecipeComboBox
+			// unitCombo
 			// 
-			this.manualRecipeComboBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.manualRecipeComboBox.BackColor = System.Drawing.Color.DimGray;
-			this.manualRecipeComboBox.Door = false;
-			this.manualRecipeComboBox.DoorNum = 0;
-			this.manualRecipeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.manualRecipeComboBox.EEnabled = true;
-			this.manualRecipeComboBox.ForeColor = System.Drawing.Color.White;
-			this.manualRecipeComboBox.FormattingEnabled = true;
-			this.manualRecipeComboBox.Home = false;
-			this.manualRecipeComboBox.Index = 0;
-			this.manualRecipeComboBox.Items.AddRange(new object[] {
+			this.unitCombo.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.unitCombo.BackColor = System.Drawing.Color.DimGray;
+			this.unitCombo.Door = false;
+			this.unitCombo.DoorNum = 0;
+			this.unitCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.unitCombo.EEnabled = true;
+			this.unitCombo.ForeColor = System.Drawing.Color.White;
+			this.unitCombo.FormattingEnabled = true;
+			this.unitCombo.Home = false;
+			this.unitCombo.Index = 0;
+			this.unitCombo.Items.AddRange(new object[] {
 			"度",
 			"一般",
 			"伸縮"});
-			this.manualRecipeComboBox.Location = new System.Drawing.Point(62, 7);
-			this.manualRecipeComboBox.LogName = "K2PManual";
-			this.manualRecipeComboBox.Man = false;
-			this.manualRecipeComboBox.ManualNum = 0;
-			this.manualRecipeComboBox.Name = "YdlxrUn_VV";
-			this.manualRecipeComboBox.Size = new System.Drawing.Size(64, 20);
-			this.manualRecipeComboBox.TabIndex = 34;
-			this.manualRecipeComboBox.TabStop = false;
-			this.manualRecipeComboBox.Title = null;
-			this.toolTip.SetToolTip(this.manualRecipeComboBox, "选择给料机类型");
-			this.manualRecipeComboBox.UserClass = UserClass.Opre;
-			this.manualRecipeComboBox.SelectedIndexChanged += new System.EventHandler(this.ChangeFeederType);
+			this.unitCombo.Location = new System.Drawing.Point(62, 7);
+			this.unitCombo.LogName = "K2PManual";
+			this.unitCombo.Man = false;
+			this.unitCombo.ManualNum = 0;
+			this.unitCombo.Name = "YdlxrUn_VV";
+			this.unitCombo.Size = new System.Drawing.Size(64, 20);
+			this.unitCombo.TabIndex = 34;
+			this.unitCombo.TabStop = false;
+			this.unitCombo.Title = null;
+			this.toolTip.SetToolTip(this.unitCombo, "选择给料机类型");
+			this.unitCombo.UserClass = UserClass.Opre;
+			this.unitCombo.SelectedIndexChanged += new System.EventHandler(this.SaveUnit);
 			// 
 			// refreshTimer
 			// 
@@ -215,7 +215,7 @@ namespace PLC.Control.Control
 			this.mainLayout.Controls.Add(this.manualParamsGroupBox, 0, 1);
 			this.mainLayout.Controls.Add(this.runControlGroupBox, 1, 1);
 			this.mainLayout.Controls.Add(this.headerLayout, 0, 0);
-			this.mainLayout.Controls.Add(this.statusTabControl, 2, 1);
+			this.mainLayout.Controls.Add(this.tabControl, 2, 1);
 			this.mainLayout.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.mainLayout.Location = new System.Drawing.Point(0, 0);
 			this.mainLayout.Name = "d9xL1Wg0x";
@@ -249,16 +249,16 @@ namespace PLC.Control.Control
 			this.autoParamsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.autoParamsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
 			this.autoParamsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-			this.autoParamsLayout.Controls.Add(this.autoRecipeComboBox, 1, 0);
+			this.autoParamsLayout.Controls.Add(this.homingModeCombo, 1, 0);
 			this.autoParamsLayout.Controls.Add(this.autoBeltSpeedLabel, 0, 1);
 			this.autoParamsLayout.Controls.Add(this.autoBeltSpeedUnitLabel, 2, 1);
 			this.autoParamsLayout.Controls.Add(this.autoRecipeLabel, 0, 0);
-			this.autoParamsLayout.Controls.Add(this.mainBeltSpeedTextBox, 1, 1);
+			this.autoParamsLayout.Controls.Add(this.homeVelHighInput, 1, 1);
 			this.autoParamsLayout.Controls.Add(this.autoAngleCorrectionLabel, 0, 2);
-			this.autoParamsLayout.Controls.Add(this.autoDifferentialSpeedTextBox, 1, 2);
+			this.autoParamsLayout.Controls.Add(this.homeVelLowInput, 1, 2);
 			this.autoParamsLayout.Controls.Add(this.autoDifferentialSpeedUnitLabel, 2, 2);
 			this.autoParamsLayout.Controls.Add(this.limitAngleLabel, 0, 3);
-			this.autoParamsLayout.Controls.Add(this.limitAngleTextBox, 1, 3);
+			this.autoParamsLayout.Controls.Add(this.homeOffsetInput, 1, 3);
 			this.autoParamsLayout.Controls.Add(this.limitAngleUnitLabel, 2, 3);
 			this.autoParamsLayout.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.autoParamsLayout.Location = new System.Drawing.Point(3, 17);
@@ -273,29 +273,29 @@ namespace PLC.Control.Control
 			this.autoParamsLayout.Size = new System.Drawing.Size(189, 201);
 			this.autoParamsLayout.TabIndex = 25;
 			// 
-			// autoRecipeComboBox
+			// homingModeCombo
 			// 
-			this.autoRecipeComboBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.autoRecipeComboBox.BackColor = System.Drawing.Color.DimGray;
-			this.autoRecipeComboBox.Door = false;
-			this.autoRecipeComboBox.DoorNum = 0;
-			this.autoRecipeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.autoRecipeComboBox.EEnabled = true;
-			this.autoRecipeComboBox.ForeColor = System.Drawing.Color.White;
-			this.autoRecipeComboBox.FormattingEnabled = true;
-			this.autoRecipeComboBox.Home = false;
-			this.autoRecipeComboBox.Index = 0;
-			this.autoRecipeComboBox.Location = new System.Drawing.Point(62, 6);
-			this.autoRecipeComboBox.LogName = "CurrentRecipeM";
-			this.autoRecipeComboBox.Man = true;
-			this.autoRecipeComboBox.ManualNum = 0;
-			this.autoRecipeComboBox.Name = "LIn0lU2hw";
-			this.autoRecipeComboBox.Size = new System.Drawing.Size(64, 20);
-			this.autoRecipeComboBox.TabIndex = 42;
-			this.autoRecipeComboBox.TabStop = false;
-			this.autoRecipeComboBox.Title = null;
-			this.autoRecipeComboBox.UserClass = UserClass.Opre;
-			this.autoRecipeComboBox.SelectedIndexChanged += new System.EventHandler(this.SaveHomingMode);
+			this.homingModeCombo.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.homingModeCombo.BackColor = System.Drawing.Color.DimGray;
+			this.homingModeCombo.Door = false;
+			this.homingModeCombo.DoorNum = 0;
+			this.homingModeCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.homingModeCombo.EEnabled = true;
+			this.homingModeCombo.ForeColor = System.Drawing.Color.White;
+			this.homingModeCombo.FormattingEnabled = true;
+			this.homingModeCombo.Home = false;
+			this.homingModeCombo.Index = 0;
+			this.homingModeCombo.Location = new System.Drawing.Point(62, 6);
+			this.homingModeCombo.LogName = "CurrentRecipeM";
+			this.homingModeCombo.Man = true;
+			this.homingModeCombo.ManualNum = 0;
+			this.homingModeCombo.Name = "LIn0lU2hw";
+			this.homingModeCombo.Size = new System.Drawing.Size(64, 20);
+			this.homingModeCombo.TabIndex = 42;
+			this.homingModeCombo.TabStop = false;
+			this.homingModeCombo.Title = null;
+			this.homingModeCombo.UserClass = UserClass.Opre;
+			this.homingModeCombo.SelectedIndexChanged += new System.EventHandler(this.SaveHomingMode);
 			// 
 			// autoBeltSpeedLabel
 			// 
@@ -330,35 +330,35 @@ namespace PLC.Control.Control
 			this.autoRecipeLabel.TabIndex = 30;
 			this.autoRecipeLabel.Text = "配方";
 			// 
-			// mainBeltSpeedTextBox
+			// homeVelHighInput
 			// 
-			this.mainBeltSpeedTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.mainBeltSpeedTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.mainBeltSpeedTextBox.DecimalPlaces = 1;
-			this.mainBeltSpeedTextBox.Door = false;
-			this.mainBeltSpeedTextBox.DoorNum = 0;
-			this.mainBeltSpeedTextBox.EEnabled = true;
-			this.mainBeltSpeedTextBox.ForeColor = System.Drawing.Color.White;
-			this.mainBeltSpeedTextBox.Home = false;
-			this.mainBeltSpeedTextBox.Index = 0;
-			this.mainBeltSpeedTextBox.Location = new System.Drawing.Point(62, 39);
-			this.mainBeltSpeedTextBox.LogName = "MainBeltSpeed";
-			this.mainBeltSpeedTextBox.Man = true;
-			this.mainBeltSpeedTextBox.ManualNum = 0;
-			this.mainBeltSpeedTextBox.MaxDifferent = 0;
-			this.mainBeltSpeedTextBox.MaxNum = 1000;
-			this.mainBeltSpeedTextBox.MinNum = 0.1D;
-			this.mainBeltSpeedTextBox.Name = "sKj0XEetJ";
-			this.mainBeltSpeedTextBox.ReadOnly = true;
-			this.mainBeltSpeedTextBox.Size = new System.Drawing.Size(64, 21);
-			this.mainBeltSpeedTextBox.TabIndex = 44;
-			this.mainBeltSpeedTextBox.TabStop = false;
-			this.mainBeltSpeedTextBox.Text = "20.0";
-			this.mainBeltSpeedTextBox.TextAlign = HorizontalAlignment.Right;
-			this.mainBeltSpeedTextBox.Title = null;
-			this.mainBeltSpeedTextBox.UserClass = UserClass.Opre;
-			this.mainBeltSpeedTextBox.Value = 20D;
-			this.mainBeltSpeedTextBox.ValueChanged += new System.EventHandler(this.SaveHomeVelHigh);
+			this.homeVelHighInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.homeVelHighInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.homeVelHighInput.DecimalPlaces = 1;
+			this.homeVelHighInput.Door = false;
+			this.homeVelHighInput.DoorNum = 0;
+			this.homeVelHighInput.EEnabled = true;
+			this.homeVelHighInput.ForeColor = System.Drawing.Color.White;
+			this.homeVelHighInput.Home = false;
+			this.homeVelHighInput.Index = 0;
+			this.homeVelHighInput.Location = new System.Drawing.Point(62, 39);
+			this.homeVelHighInput.LogName = "MainBeltSpeed";
+			this.homeVelHighInput.Man = true;
+			this.homeVelHighInput.ManualNum = 0;
+			this.homeVelHighInput.MaxDifferent = 0;
+			this.homeVelHighInput.MaxNum = 1000;
+			this.homeVelHighInput.MinNum = 0.1D;
+			this.homeVelHighInput.Name = "sKj0XEetJ";
+			this.homeVelHighInput.ReadOnly = true;
+			this.homeVelHighInput.Size = new System.Drawing.Size(64, 21);
+			this.homeVelHighInput.TabIndex = 44;
+			this.homeVelHighInput.TabStop = false;
+			this.homeVelHighInput.Text = "20.0";
+			this.homeVelHighInput.TextAlign = HorizontalAlignment.Right;
+			this.homeVelHighInput.Title = null;
+			this.homeVelHighInput.UserClass = UserClass.Opre;
+			this.homeVelHighInput.Value = 20D;
+			this.homeVelHighInput.ValueChanged += new System.EventHandler(this.SaveHomeVelHigh);
 			// 
 			// autoAngleCorrectionLabel
 			// 
@@ -371,35 +371,35 @@ namespace PLC.Control.Control
 			this.autoAngleCorrectionLabel.TabIndex = 48;
 			this.autoAngleCorrectionLabel.Text = "角度校正";
 			// 
-			// autoDifferentialSpeedTextBox
+			// homeVelLowInput
 			// 
-			this.autoDifferentialSpeedTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.autoDifferentialSpeedTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.autoDifferentialSpeedTextBox.DecimalPlaces = 1;
-			this.autoDifferentialSpeedTextBox.Door = false;
-			this.autoDifferentialSpeedTextBox.DoorNum = 0;
-			this.autoDifferentialSpeedTextBox.EEnabled = true;
-			this.autoDifferentialSpeedTextBox.ForeColor = System.Drawing.Color.White;
-			this.autoDifferentialSpeedTextBox.Home = false;
-			this.autoDifferentialSpeedTextBox.Index = 0;
-			this.autoDifferentialSpeedTextBox.Location = new System.Drawing.Point(62, 72);
-			this.autoDifferentialSpeedTextBox.LogName = "BeltFeederAutomaticDifferentialSpeed";
-			this.autoDifferentialSpeedTextBox.Man = true;
-			this.autoDifferentialSpeedTextBox.ManualNum = 0;
-			this.autoDifferentialSpeedTextBox.MaxDifferent = 0;
-			this.autoDifferentialSpeedTextBox.MaxNum = 1000;
-			this.autoDifferentialSpeedTextBox.MinNum = 0.1D;
-			this.autoDifferentialSpeedTextBox.Name = "GBhqwGQRNi";
-			this.autoDifferentialSpeedTextBox.ReadOnly = true;
-			this.autoDifferentialSpeedTextBox.Size = new System.Drawing.Size(64, 21);
-			this.autoDifferentialSpeedTextBox.TabIndex = 49;
-			this.autoDifferentialSpeedTextBox.TabStop = false;
-			this.autoDifferentialSpeedTextBox.Text = "1.0";
-			this.autoDifferentialSpeedTextBox.TextAlign = HorizontalAlignment.Right;
-			this.autoDifferentialSpeedTextBox.Title = null;
-			this.autoDifferentialSpeedTextBox.UserClass = UserClass.Opre;
-			this.autoDifferentialSpeedTextBox.Value = 1D;
-			this.autoDifferentialSpeedTextBox.ValueChanged += new System.EventHandler(this.SaveHomeVelLow);
+			this.homeVelLowInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.homeVelLowInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.homeVelLowInput.DecimalPlaces = 1;
+			this.homeVelLowInput.Door = false;
+			this.homeVelLowInput.DoorNum = 0;
+			this.homeVelLowInput.EEnabled = true;
+			this.homeVelLowInput.ForeColor = System.Drawing.Color.White;
+			this.homeVelLowInput.Home = false;
+			this.homeVelLowInput.Index = 0;
+			this.homeVelLowInput.Location = new System.Drawing.Point(62, 72);
+			this.homeVelLowInput.LogName = "BeltFeederAutomaticDifferentialSpeed";
+			this.homeVelLowInput.Man = true;
+			this.homeVelLowInput.ManualNum = 0;
+			this.homeVelLowInput.MaxDifferent = 0;
+			this.homeVelLowInput.MaxNum = 1000;
+			this.homeVelLowInput.MinNum = 0.1D;
+			this.homeVelLowInput.Name = "GBhqwGQRNi";
+			this.homeVelLowInput.ReadOnly = true;
+			this.homeVelLowInput.Size = new System.Drawing.Size(64, 21);
+			this.homeVelLowInput.TabIndex = 49;
+			this.homeVelLowInput.TabStop = false;
+			this.homeVelLowInput.Text = "1.0";
+			this.homeVelLowInput.TextAlign = HorizontalAlignment.Right;
+			this.homeVelLowInput.Title = null;
+			this.homeVelLowInput.UserClass = UserClass.Opre;
+			this.homeVelLowInput.Value = 1D;
+			this.homeVelLowInput.ValueChanged += new System.EventHandler(this.SaveHomeVelLow);
 			// 
 			// autoDifferentialSpeedUnitLabel
 			// 
@@ -423,35 +423,35 @@ namespace PLC.Control.Control
 			this.limitAngleLabel.TabIndex = 32;
 			this.limitAngleLabel.Text = "倾角";
 			// 
-			// limitAngleTextBox
+			// homeOffsetInput
 			// 
-			this.limitAngleTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.limitAngleTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.limitAngleTextBox.DecimalPlaces = 3;
-			this.limitAngleTextBox.Door = false;
-			this.limitAngleTextBox.DoorNum = 0;
-			this.limitAngleTextBox.EEnabled = true;
-			this.limitAngleTextBox.ForeColor = System.Drawing.Color.White;
-			this.limitAngleTextBox.Home = false;
-			this.limitAngleTextBox.Index = 0;
-			this.limitAngleTextBox.Location = new System.Drawing.Point(62, 105);
-			this.limitAngleTextBox.LogName = "LimitAngle";
-			this.limitAngleTextBox.Man = true;
-			this.limitAngleTextBox.ManualNum = 0;
-			this.limitAngleTextBox.MaxDifferent = 0;
-			this.limitAngleTextBox.MaxNum = 20000D;
-			this.limitAngleTextBox.MinNum = -20000D;
-			this.limitAngleTextBox.Name = "QloIpNeWUX";
-			this.limitAngleTextBox.ReadOnly = true;
-			this.limitAngleTextBox.Size = new System.Drawing.Size(64, 21);
-			this.limitAngleTextBox.TabIndex = 46;
-			this.limitAngleTextBox.TabStop = false;
-			this.limitAngleTextBox.Text = "0.000";
-			this.limitAngleTextBox.TextAlign = HorizontalAlignment.Right;
-			this.limitAngleTextBox.Title = null;
-			this.limitAngleTextBox.UserClass = UserClass.Opre;
-			this.limitAngleTextBox.Value = 0D;
-			this.limitAngleTextBox.ValueChanged += new System.EventHandler(this.SaveHomeOffset);
+			this.homeOffsetInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.homeOffsetInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.homeOffsetInput.DecimalPlaces = 3;
+			this.homeOffsetInput.Door = false;
+			this.homeOffsetInput.DoorNum = 0;
+			this.homeOffsetInput.EEnabled = true;
+			this.homeOffsetInput.ForeColor = System.Drawing.Color.White;
+			this.homeOffsetInput.Home = false;
+			this.homeOffsetInput.Index = 0;
+			this.homeOffsetInput.Location = new System.Drawing.Point(62, 105);
+			this.homeOffsetInput.LogName = "LimitAngle";
+			this.homeOffsetInput.Man = true;
+			this.homeOffsetInput.ManualNum = 0;
+			this.homeOffsetInput.MaxDifferent = 0;
+			this.homeOffsetInput.MaxNum = 20000D;
+			this.homeOffsetInput.MinNum = -20000D;
+			this.homeOffsetInput.Name = "QloIpNeWUX";
+			this.homeOffsetInput.ReadOnly = true;
+			this.homeOffsetInput.Size = new System.Drawing.Size(64, 21);
+			this.homeOffsetInput.TabIndex = 46;
+			this.homeOffsetInput.TabStop = false;
+			this.homeOffsetInput.Text = "0.000";
+			this.homeOffsetInput.TextAlign = HorizontalAlignment.Right;
+			this.homeOffsetInput.Title = null;
+			this.homeOffsetInput.UserClass = UserClass.Opre;
+			this.homeOffsetInput.Value = 0D;
+			this.homeOffsetInput.ValueChanged += new System.EventHandler(this.SaveHomeOffset);
 			// 
 			// limitAngleUnitLabel
 			// 
@@ -488,20 +488,20 @@ namespace PLC.Control.Control
 			this.manualParamsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
 			this.manualParamsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
 			this.manualParamsLayout.Controls.Add(this.manualRecipeLabel, 0, 0);
-			this.manualParamsLayout.Controls.Add(this.manualRecipeComboBox, 1, 0);
+			this.manualParamsLayout.Controls.Add(this.unitCombo, 1, 0);
 			this.manualParamsLayout.Controls.Add(this.manualSpeedLabel, 0, 1);
-			this.manualParamsLayout.Controls.Add(this.manualBeltSpeedTextBox, 1, 1);
+			this.manualParamsLayout.Controls.Add(this.subdivideInput, 1, 1);
 			this.manualParamsLayout.Controls.Add(this.manualAngleCorrectionLabel, 0, 2);
-			this.manualParamsLayout.Controls.Add(this.manualDifferentialSpeedTextBox, 1, 2);
+			this.manualParamsLayout.Controls.Add(this.turnDistanceInput, 1, 2);
 			this.manualParamsLayout.Controls.Add(this.manualDifferentialSpeedUnitLabel, 2, 2);
 			this.manualParamsLayout.Controls.Add(this.dischargeTimeLabel, 0, 3);
-			this.manualParamsLayout.Controls.Add(this.dischargeTimeTextBox, 1, 3);
+			this.manualParamsLayout.Controls.Add(this.maxVelocityInput, 1, 3);
 			this.manualParamsLayout.Controls.Add(this.dischargeTimeUnitLabel, 2, 3);
 			this.manualParamsLayout.Controls.Add(this.backForthTimeLabel, 0, 4);
-			this.manualParamsLayout.Controls.Add(this.backForthTimeTextBox, 1, 4);
+			this.manualParamsLayout.Controls.Add(this.accelerationInput, 1, 4);
 			this.manualParamsLayout.Controls.Add(this.backForthTimeUnitLabel, 2, 4);
 			this.manualParamsLayout.Controls.Add(this.reciprocalIntervalLabel, 0, 5);
-			this.manualParamsLayout.Controls.Add(this.reciprocalIntervalTextBox, 1, 5);
+			this.manualParamsLayout.Controls.Add(this.decelerationInput, 1, 5);
 			this.manualParamsLayout.Controls.Add(this.reciprocalIntervalUnitLabel, 2, 5);
 			this.manualParamsLayout.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.manualParamsLayout.Location = new System.Drawing.Point(3, 17);
@@ -543,35 +543,35 @@ namespace PLC.Control.Control
 			this.manualSpeedLabel.TabIndex = 0;
 			this.manualSpeedLabel.Text = "速度";
 			// 
-			// manualBeltSpeedTextBox
+			// subdivideInput
 			// 
-			this.manualBeltSpeedTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.manualBeltSpeedTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.manualBeltSpeedTextBox.DecimalPlaces = 0;
-			this.manualBeltSpeedTextBox.Door = false;
-			this.manualBeltSpeedTextBox.DoorNum = 0;
-			this.manualBeltSpeedTextBox.EEnabled = true;
-			this.manualBeltSpeedTextBox.ForeColor = System.Drawing.Color.White;
-			this.manualBeltSpeedTextBox.Home = false;
-			this.manualBeltSpeedTextBox.Index = 0;
-			this.manualBeltSpeedTextBox.Location = new System.Drawing.Point(62, 42);
-			this.manualBeltSpeedTextBox.LogName = "ManualBeltSpeed";
-			this.manualBeltSpeedTextBox.Man = true;
-			this.manualBeltSpeedTextBox.ManualNum = 0;
-			this.manualBeltSpeedTextBox.MaxDifferent = 0;
-			this.manualBeltSpeedTextBox.MaxNum = 2147483647D;
-			this.manualBeltSpeedTextBox.MinNum = 100D;
-			this.manualBeltSpeedTextBox.Name = "siwZM4oLY";
-			this.manualBeltSpeedTextBox.ReadOnly = true;
-			this.manualBeltSpeedTextBox.Size = new System.Drawing.Size(64, 21);
-			this.manualBeltSpeedTextBox.TabIndex = 35;
-			this.manualBeltSpeedTextBox.TabStop = false;
-			this.manualBeltSpeedTextBox.Text = "10000";
-			this.manualBeltSpeedTextBox.TextAlign = HorizontalAlignment.Right;
-			this.manualBeltSpeedTextBox.Title = null;
-			this.manualBeltSpeedTextBox.UserClass = UserClass.Opre;
-			this.manualBeltSpeedTextBox.Value = 10000D;
-			this.manualBeltSpeedTextBox.ValueChanged += new System.EventHandler(this.SaveSubdivide);
+			this.subdivideInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.subdivideInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.subdivideInput.DecimalPlaces = 0;
+			this.subdivideInput.Door = false;
+			this.subdivideInput.DoorNum = 0;
+			this.subdivideInput.EEnabled = true;
+			this.subdivideInput.ForeColor = System.Drawing.Color.White;
+			this.subdivideInput.Home = false;
+			this.subdivideInput.Index = 0;
+			this.subdivideInput.Location = new System.Drawing.Point(62, 42);
+			this.subdivideInput.LogName = "ManualBeltSpeed";
+			this.subdivideInput.Man = true;
+			this.subdivideInput.ManualNum = 0;
+			this.subdivideInput.MaxDifferent = 0;
+			this.subdivideInput.MaxNum = 2147483647D;
+			this.subdivideInput.MinNum = 100D;
+			this.subdivideInput.Name = "siwZM4oLY";
+			this.subdivideInput.ReadOnly = true;
+			this.subdivideInput.Size = new System.Drawing.Size(64, 21);
+			this.subdivideInput.TabIndex = 35;
+			this.subdivideInput.TabStop = false;
+			this.subdivideInput.Text = "10000";
+			this.subdivideInput.TextAlign = HorizontalAlignment.Right;
+			this.subdivideInput.Title = null;
+			this.subdivideInput.UserClass = UserClass.Opre;
+			this.subdivideInput.Value = 10000D;
+			this.subdivideInput.ValueChanged += new System.EventHandler(this.SaveSubdivide);
 			// 
 			// manualAngleCorrectionLabel
 			// 
@@ -584,35 +584,35 @@ namespace PLC.Control.Control
 			this.manualAngleCorrectionLabel.TabIndex = 31;
 			this.manualAngleCorrectionLabel.Text = "角度校正";
 			// 
-			// manualDifferentialSpeedTextBox
+			// turnDistanceInput
 			// 
-			this.manualDifferentialSpeedTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.manualDifferentialSpeedTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.manualDifferentialSpeedTextBox.DecimalPlaces = 3;
-			this.manualDifferentialSpeedTextBox.Door = false;
-			this.manualDifferentialSpeedTextBox.DoorNum = 0;
-			this.manualDifferentialSpeedTextBox.EEnabled = true;
-			this.manualDifferentialSpeedTextBox.ForeColor = System.Drawing.Color.White;
-			this.manualDifferentialSpeedTextBox.Home = false;
-			this.manualDifferentialSpeedTextBox.Index = 0;
-			this.manualDifferentialSpeedTextBox.Location = new System.Drawing.Point(62, 77);
-			this.manualDifferentialSpeedTextBox.LogName = "BeltFeederManualDifferentialSpeed";
-			this.manualDifferentialSpeedTextBox.Man = true;
-			this.manualDifferentialSpeedTextBox.ManualNum = 0;
-			this.manualDifferentialSpeedTextBox.MaxDifferent = 0;
-			this.manualDifferentialSpeedTextBox.MaxNum = 10000D;
-			this.manualDifferentialSpeedTextBox.MinNum = 0.1D;
-			this.manualDifferentialSpeedTextBox.Name = "Q9JmO2wMDb";
-			this.manualDifferentialSpeedTextBox.ReadOnly = true;
-			this.manualDifferentialSpeedTextBox.Size = new System.Drawing.Size(64, 21);
-			this.manualDifferentialSpeedTextBox.TabIndex = 36;
-			this.manualDifferentialSpeedTextBox.TabStop = false;
-			this.manualDifferentialSpeedTextBox.Text = "10.0";
-			this.manualDifferentialSpeedTextBox.TextAlign = HorizontalAlignment.Right;
-			this.manualDifferentialSpeedTextBox.Title = null;
-			this.manualDifferentialSpeedTextBox.UserClass = UserClass.Opre;
-			this.manualDifferentialSpeedTextBox.Value = 10D;
-			this.manualDifferentialSpeedTextBox.ValueChanged += new System.EventHandler(this.SaveTurnDistance);
+			this.turnDistanceInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.turnDistanceInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.turnDistanceInput.DecimalPlaces = 3;
+			this.turnDistanceInput.Door = false;
+			this.turnDistanceInput.DoorNum = 0;
+			this.turnDistanceInput.EEnabled = true;
+			this.turnDistanceInput.ForeColor = System.Drawing.Color.White;
+			this.turnDistanceInput.Home = false;
+			this.turnDistanceInput.Index = 0;
+			this.turnDistanceInput.Location = new System.Drawing.Point(62, 77);
+			this.turnDistanceInput.LogName = "BeltFeederManualDifferentialSpeed";
+			this.turnDistanceInput.Man = true;
+			this.turnDistanceInput.ManualNum = 0;
+			this.turnDistanceInput.MaxDifferent = 0;
+			this.turnDistanceInput.MaxNum = 10000D;
+			this.turnDistanceInput.MinNum = 0.1D;
+			this.turnDistanceInput.Name = "Q9JmO2wMDb";
+			this.turnDistanceInput.ReadOnly = true;
+			this.turnDistanceInput.Size = new System.Drawing.Size(64, 21);
+			this.turnDistanceInput.TabIndex = 36;
+			this.turnDistanceInput.TabStop = false;
+			this.turnDistanceInput.Text = "10.0";
+			this.turnDistanceInput.TextAlign = HorizontalAlignment.Right;
+			this.turnDistanceInput.Title = null;
+			this.turnDistanceInput.UserClass = UserClass.Opre;
+			this.turnDistanceInput.Value = 10D;
+			this.turnDistanceInput.ValueChanged += new System.EventHandler(this.SaveTurnDistance);
 			// 
 			// manualDifferentialSpeedUnitLabel
 			// 
@@ -636,35 +636,35 @@ namespace PLC.Control.Control
 			this.dischargeTimeLabel.TabIndex = 28;
 			this.dischargeTimeLabel.Text = "出料时间";
 			// 
-			// dischargeTimeTextBox
+			// maxVelocityInput
 			// 
-			this.dischargeTimeTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.dischargeTimeTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.dischargeTimeTextBox.DecimalPlaces = 0;
-			this.dischargeTimeTextBox.Door = false;
-			this.dischargeTimeTextBox.DoorNum = 0;
-			this.dischargeTimeTextBox.EEnabled = true;
-			this.dischargeTimeTextBox.ForeColor = System.Drawing.Color.White;
-			this.dischargeTimeTextBox.Home = false;
-			this.dischargeTimeTextBox.Index = 0;
-			this.dischargeTimeTextBox.Location = new System.Drawing.Point(62, 112);
-			this.dischargeTimeTextBox.LogName = "DischargeTime";
-			this.dischargeTimeTextBox.Man = true;
-			this.dischargeTimeTextBox.ManualNum = 0;
-			this.dischargeTimeTextBox.MaxDifferent = 0;
-			this.dischargeTimeTextBox.MaxNum = 5000D;
-			this.dischargeTimeTextBox.MinNum = 1D;
-			this.dischargeTimeTextBox.Name = "a5l0hzVl7";
-			this.dischargeTimeTextBox.ReadOnly = true;
-			this.dischargeTimeTextBox.Size = new System.Drawing.Size(64, 21);
-			this.dischargeTimeTextBox.TabIndex = 37;
-			this.dischargeTimeTextBox.TabStop = false;
-			this.dischargeTimeTextBox.Text = "3000";
-			this.dischargeTimeTextBox.TextAlign = HorizontalAlignment.Right;
-			this.dischargeTimeTextBox.Title = null;
-			this.dischargeTimeTextBox.UserClass = UserClass.Opre;
-			this.dischargeTimeTextBox.Value = 3000D;
-			this.dischargeTimeTextBox.ValueChanged += new System.EventHandler(this.SaveMaxVelocity);
+			this.maxVelocityInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.maxVelocityInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.maxVelocityInput.DecimalPlaces = 0;
+			this.maxVelocityInput.Door = false;
+			this.maxVelocityInput.DoorNum = 0;
+			this.maxVelocityInput.EEnabled = true;
+			this.maxVelocityInput.ForeColor = System.Drawing.Color.White;
+			this.maxVelocityInput.Home = false;
+			this.maxVelocityInput.Index = 0;
+			this.maxVelocityInput.Location = new System.Drawing.Point(62, 112);
+			this.maxVelocityInput.LogName = "DischargeTime";
+			this.maxVelocityInput.Man = true;
+			this.maxVelocityInput.ManualNum = 0;
+			this.maxVelocityInput.MaxDifferent = 0;
+			this.maxVelocityInput.MaxNum = 5000D;
+			this.maxVelocityInput.MinNum = 1D;
+			this.maxVelocityInput.Name = "a5l0hzVl7";
+			this.maxVelocityInput.ReadOnly = true;
+			this.maxVelocityInput.Size = new System.Drawing.Size(64, 21);
+			this.maxVelocityInput.TabIndex = 37;
+			this.maxVelocityInput.TabStop = false;
+			this.maxVelocityInput.Text = "3000";
+			this.maxVelocityInput.TextAlign = HorizontalAlignment.Right;
+			this.maxVelocityInput.Title = null;
+			this.maxVelocityInput.UserClass = UserClass.Opre;
+			this.maxVelocityInput.Value = 3000D;
+			this.maxVelocityInput.ValueChanged += new System.EventHandler(this.SaveMaxVelocity);
 			// 
 			// dischargeTimeUnitLabel
 			// 
@@ -688,35 +688,35 @@ namespace PLC.Control.Control
 			this.backForthTimeLabel.TabIndex = 8;
 			this.backForthTimeLabel.Text = "往复时间";
 			// 
-			// backForthTimeTextBox
+			// accelerationInput
 			// 
-			this.backForthTimeTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.backForthTimeTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.backForthTimeTextBox.DecimalPlaces = 0;
-			this.backForthTimeTextBox.Door = false;
-			this.backForthTimeTextBox.DoorNum = 0;
-			this.backForthTimeTextBox.EEnabled = true;
-			this.backForthTimeTextBox.ForeColor = System.Drawing.Color.White;
-			this.backForthTimeTextBox.Home = false;
-			this.backForthTimeTextBox.Index = 0;
-			this.backForthTimeTextBox.Location = new System.Drawing.Point(62, 147);
-			this.backForthTimeTextBox.LogName = "BackForthTime";
-			this.backForthTimeTextBox.Man = true;
-			this.backForthTimeTextBox.ManualNum = 0;
-			this.backForthTimeTextBox.MaxDifferent = 0;
-			this.backForthTimeTextBox.MaxNum = 5000D;
-			this.backForthTimeTextBox.MinNum = 20D;
-			this.backForthTimeTextBox.Name = "nOsqyCkZ5p";
-			this.backForthTimeTextBox.ReadOnly = true;
-			this.backForthTimeTextBox.Size = new System.Drawing.Size(64, 21);
-			this.backForthTimeTextBox.TabIndex = 38;
-			this.backForthTimeTextBox.TabStop = false;
-			this.backForthTimeTextBox.Text = "200";
-			this.backForthTimeTextBox.TextAlign = HorizontalAlignment.Right;
-			this.backForthTimeTextBox.Title = null;
-			this.backForthTimeTextBox.UserClass = UserClass.Opre;
-			this.backForthTimeTextBox.Value = 200D;
-			this.backForthTimeTextBox.ValueChanged += new System.EventHandler(this.SaveAcceleration);
+			this.accelerationInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.accelerationInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.accelerationInput.DecimalPlaces = 0;
+			this.accelerationInput.Door = false;
+			this.accelerationInput.DoorNum = 0;
+			this.accelerationInput.EEnabled = true;
+			this.accelerationInput.ForeColor = System.Drawing.Color.White;
+			this.accelerationInput.Home = false;
+			this.accelerationInput.Index = 0;
+			this.accelerationInput.Location = new System.Drawing.Point(62, 147);
+			this.accelerationInput.LogName = "BackForthTime";
+			this.accelerationInput.Man = true;
+			this.accelerationInput.ManualNum = 0;
+			this.accelerationInput.MaxDifferent = 0;
+			this.accelerationInput.MaxNum = 5000D;
+			this.accelerationInput.MinNum = 20D;
+			this.accelerationInput.Name = "nOsqyCkZ5p";
+			this.accelerationInput.ReadOnly = true;
+			this.accelerationInput.Size = new System.Drawing.Size(64, 21);
+			this.accelerationInput.TabIndex = 38;
+			this.accelerationInput.TabStop = false;
+			this.accelerationInput.Text = "200";
+			this.accelerationInput.TextAlign = HorizontalAlignment.Right;
+			this.accelerationInput.Title = null;
+			this.accelerationInput.UserClass = UserClass.Opre;
+			this.accelerationInput.Value = 200D;
+			this.accelerationInput.ValueChanged += new System.EventHandler(this.SaveAcceleration);
 			// 
 			// backForthTimeUnitLabel
 			// 
@@ -740,35 +740,35 @@ namespace PLC.Control.Control
 			this.reciprocalIntervalLabel.TabIndex = 42;
 			this.reciprocalIntervalLabel.Text = "往复间隔";
 			// 
-			// reciprocalIntervalTextBox
+			// decelerationInput
 			// 
-			this.reciprocalIntervalTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.reciprocalIntervalTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.reciprocalIntervalTextBox.DecimalPlaces = 0;
-			this.reciprocalIntervalTextBox.Door = false;
-			this.reciprocalIntervalTextBox.DoorNum = 0;
-			this.reciprocalIntervalTextBox.EEnabled = true;
-			this.reciprocalIntervalTextBox.ForeColor = System.Drawing.Color.White;
-			this.reciprocalIntervalTextBox.Home = false;
-			this.reciprocalIntervalTextBox.Index = 0;
-			this.reciprocalIntervalTextBox.Location = new System.Drawing.Point(62, 182);
-			this.reciprocalIntervalTextBox.LogName = "ReciprocalInterval";
-			this.reciprocalIntervalTextBox.Man = true;
-			this.reciprocalIntervalTextBox.ManualNum = 0;
-			this.reciprocalIntervalTextBox.MaxDifferent = 0;
-			this.reciprocalIntervalTextBox.MaxNum = 5000D;
-			this.reciprocalIntervalTextBox.MinNum = 20D;
-			this.reciprocalIntervalTextBox.Name = "npeqrFXhOP";
-			this.reciprocalIntervalTextBox.ReadOnly = true;
-			this.reciprocalIntervalTextBox.Size = new System.Drawing.Size(64, 21);
-			this.reciprocalIntervalTextBox.TabIndex = 39;
-			this.reciprocalIntervalTextBox.TabStop = false;
-			this.reciprocalIntervalTextBox.Text = "200";
-			this.reciprocalIntervalTextBox.TextAlign = HorizontalAlignment.Right;
-			this.reciprocalIntervalTextBox.Title = null;
-			this.reciprocalIntervalTextBox.UserClass = UserClass.Opre;
-			this.reciprocalIntervalTextBox.Value = 200D;
-			this.reciprocalIntervalTextBox.ValueChanged += new System.EventHandler(this.SaveDeceleration);
+			this.decelerationInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.decelerationInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.decelerationInput.DecimalPlaces = 0;
+			this.decelerationInput.Door = false;
+			this.decelerationInput.DoorNum = 0;
+			this.decelerationInput.EEnabled = true;
+			this.decelerationInput.ForeColor = System.Drawing.Color.White;
+			this.decelerationInput.Home = false;
+			this.decelerationInput.Index = 0;
+			this.decelerationInput.Location = new System.Drawing.Point(62, 182);
+			this.decelerationInput.LogName = "ReciprocalInterval";
+			this.decelerationInput.Man = true;
+			this.decelerationInput.ManualNum = 0;
+			this.decelerationInput.MaxDifferent = 0;
+			this.decelerationInput.MaxNum = 5000D;
+			this.decelerationInput.MinNum = 20D;
+			this.decelerationInput.Name = "npeqrFXhOP";
+			this.decelerationInput.ReadOnly = true;
+			this.decelerationInput.Size = new System.Drawing.Size(64, 21);
+			this.decelerationInput.TabIndex = 39;
+			this.decelerationInput.TabStop = false;
+			this.decelerationInput.Text = "200";
+			this.decelerationInput.TextAlign = HorizontalAlignment.Right;
+			this.decelerationInput.Title = null;
+			this.decelerationInput.UserClass = UserClass.Opre;
+			this.decelerationInput.Value = 200D;
+			this.decelerationInput.ValueChanged += new System.EventHandler(this.SaveDeceleration);
 			// 
 			// reciprocalIntervalUnitLabel
 			// 
@@ -806,8 +806,8 @@ namespace PLC.Control.Control
 			this.runControlLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.runControlLayout.Controls.Add(this.jogRightButton, 2, 2);
 			this.runControlLayout.Controls.Add(this.jogLeftButton, 0, 2);
-			this.runControlLayout.Controls.Add(this.manualFeedBeltSpeedTextBox, 1, 1);
-			this.runControlLayout.Controls.Add(this.manualBelt1SpeedTextBox, 1, 0);
+			this.runControlLayout.Controls.Add(this.jogSlowInput, 1, 1);
+			this.runControlLayout.Controls.Add(this.jogFastInput, 1, 0);
 			this.runControlLayout.Controls.Add(this.belt1Label, 0, 0);
 			this.runControlLayout.Controls.Add(this.feedBeltLabel, 0, 1);
 			this.runControlLayout.Controls.Add(this.feedBeltUnitLabel, 2, 1);
@@ -909,65 +909,65 @@ namespace PLC.Control.Control
 			this.jogLeftButton.MouseLeave += new System.EventHandler(this.JogLeftLeave);
 			this.jogLeftButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.JogLeftUp);
 			// 
-			// manualFeedBeltSpeedTextBox
+			// jogSlowInput
 			// 
-			this.manualFeedBeltSpeedTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.manualFeedBeltSpeedTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.manualFeedBeltSpeedTextBox.DecimalPlaces = 1;
-			this.manualFeedBeltSpeedTextBox.Door = false;
-			this.manualFeedBeltSpeedTextBox.DoorNum = 0;
-			this.manualFeedBeltSpeedTextBox.EEnabled = true;
-			this.manualFeedBeltSpeedTextBox.ForeColor = System.Drawing.Color.White;
-			this.manualFeedBeltSpeedTextBox.Home = false;
-			this.manualFeedBeltSpeedTextBox.Index = 0;
-			this.manualFeedBeltSpeedTextBox.Location = new System.Drawing.Point(62, 51);
-			this.manualFeedBeltSpeedTextBox.LogName = "ManualFeedBeltSpeed";
-			this.manualFeedBeltSpeedTextBox.Man = true;
-			this.manualFeedBeltSpeedTextBox.ManualNum = 0;
-			this.manualFeedBeltSpeedTextBox.MaxDifferent = 0;
-			this.manualFeedBeltSpeedTextBox.MaxNum = 1000D;
-			this.manualFeedBeltSpeedTextBox.MinNum = 0.1D;
-			this.manualFeedBeltSpeedTextBox.Name = "UGbqkAIVm";
-			this.manualFeedBeltSpeedTextBox.ReadOnly = true;
-			this.manualFeedBeltSpeedTextBox.Size = new System.Drawing.Size(64, 21);
-			this.manualFeedBeltSpeedTextBox.TabIndex = 43;
-			this.manualFeedBeltSpeedTextBox.TabStop = false;
-			this.manualFeedBeltSpeedTextBox.Text = "1.0";
-			this.manualFeedBeltSpeedTextBox.TextAlign = HorizontalAlignment.Right;
-			this.manualFeedBeltSpeedTextBox.Title = null;
-			this.manualFeedBeltSpeedTextBox.UserClass = UserClass.Opre;
-			this.manualFeedBeltSpeedTextBox.Value = 1D;
-			this.manualFeedBeltSpeedTextBox.ValueChanged += new System.EventHandler(this.SaveJogSlow);
+			this.jogSlowInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.jogSlowInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.jogSlowInput.DecimalPlaces = 1;
+			this.jogSlowInput.Door = false;
+			this.jogSlowInput.DoorNum = 0;
+			this.jogSlowInput.EEnabled = true;
+			this.jogSlowInput.ForeColor = System.Drawing.Color.White;
+			this.jogSlowInput.Home = false;
+			this.jogSlowInput.Index = 0;
+			this.jogSlowInput.Location = new System.Drawing.Point(62, 51);
+			this.jogSlowInput.LogName = "ManualFeedBeltSpeed";
+			this.jogSlowInput.Man = true;
+			this.jogSlowInput.ManualNum = 0;
+			this.jogSlowInput.MaxDifferent = 0;
+			this.jogSlowInput.MaxNum = 1000D;
+			this.jogSlowInput.MinNum = 0.1D;
+			this.jogSlowInput.Name = "UGbqkAIVm";
+			this.jogSlowInput.ReadOnly = true;
+			this.jogSlowInput.Size = new System.Drawing.Size(64, 21);
+			this.jogSlowInput.TabIndex = 43;
+			this.jogSlowInput.TabStop = false;
+			this.jogSlowInput.Text = "1.0";
+			this.jogSlowInput.TextAlign = HorizontalAlignment.Right;
+			this.jogSlowInput.Title = null;
+			this.jogSlowInput.UserClass = UserClass.Opre;
+			this.jogSlowInput.Value = 1D;
+			this.jogSlowInput.ValueChanged += new System.EventHandler(this.SaveJogSlow);
 			// 
-			// manualBelt1SpeedTextBox
+			// jogFastInput
 			// 
-			this.manualBelt1SpeedTextBox.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.manualBelt1SpeedTextBox.BackColor = System.Drawing.Color.DodgerBlue;
-			this.manualBelt1SpeedTextBox.DecimalPlaces = 1;
-			this.manualBelt1SpeedTextBox.Door = false;
-			this.manualBelt1SpeedTextBox.DoorNum = 0;
-			this.manualBelt1SpeedTextBox.EEnabled = true;
-			this.manualBelt1SpeedTextBox.ForeColor = System.Drawing.Color.White;
-			this.manualBelt1SpeedTextBox.Home = false;
-			this.manualBelt1SpeedTextBox.Index = 0;
-			this.manualBelt1SpeedTextBox.Location = new System.Drawing.Point(62, 10);
-			this.manualBelt1SpeedTextBox.LogName = "ManualBelt1Speed";
-			this.manualBelt1SpeedTextBox.Man = true;
-			this.manualBelt1SpeedTextBox.ManualNum = 0;
-			this.manualBelt1SpeedTextBox.MaxDifferent = 0;
-			this.manualBelt1SpeedTextBox.MaxNum = 1000D;
-			this.manualBelt1SpeedTextBox.MinNum = 0.1D;
-			this.manualBelt1SpeedTextBox.Name = "内部皮带";
-			this.manualBelt1SpeedTextBox.ReadOnly = true;
-			this.manualBelt1SpeedTextBox.Size = new System.Drawing.Size(64, 21);
-			this.manualBelt1SpeedTextBox.TabIndex = 42;
-			this.manualBelt1SpeedTextBox.TabStop = false;
-			this.manualBelt1SpeedTextBox.Text = "20.0";
-			this.manualBelt1SpeedTextBox.TextAlign = HorizontalAlignment.Right;
-			this.manualBelt1SpeedTextBox.Title = null;
-			this.manualBelt1SpeedTextBox.UserClass = UserClass.Opre;
-			this.manualBelt1SpeedTextBox.Value = 20D;
-			this.manualBelt1SpeedTextBox.ValueChanged += new System.EventHandler(this.SaveJogFast);
+			this.jogFastInput.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.jogFastInput.BackColor = System.Drawing.Color.DodgerBlue;
+			this.jogFastInput.DecimalPlaces = 1;
+			this.jogFastInput.Door = false;
+			this.jogFastInput.DoorNum = 0;
+			this.jogFastInput.EEnabled = true;
+			this.jogFastInput.ForeColor = System.Drawing.Color.White;
+			this.jogFastInput.Home = false;
+			this.jogFastInput.Index = 0;
+			this.jogFastInput.Location = new System.Drawing.Point(62, 10);
+			this.jogFastInput.LogName = "ManualBelt1Speed";
+			this.jogFastInput.Man = true;
+			this.jogFastInput.ManualNum = 0;
+			this.jogFastInput.MaxDifferent = 0;
+			this.jogFastInput.MaxNum = 1000D;
+			this.jogFastInput.MinNum = 0.1D;
+			this.jogFastInput.Name = "内部皮带";
+			this.jogFastInput.ReadOnly = true;
+			this.jogFastInput.Size = new System.Drawing.Size(64, 21);
+			this.jogFastInput.TabIndex = 42;
+			this.jogFastInput.TabStop = false;
+			this.jogFastInput.Text = "20.0";
+			this.jogFastInput.TextAlign = HorizontalAlignment.Right;
+			this.jogFastInput.Title = null;
+			this.jogFastInput.UserClass = UserClass.Opre;
+			this.jogFastInput.Value = 20D;
+			this.jogFastInput.ValueChanged += new System.EventHandler(this.SaveJogFast);
 			// 
 			// belt1Label
 			// 
@@ -1074,8 +1074,8 @@ namespace PLC.Control.Control
 			this.headerLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
 			this.headerLayout.Controls.Add(this.manualSwitchLabel, 0, 0);
 			this.headerLayout.Controls.Add(this.currentRecipeLabel, 3, 0);
-			this.headerLayout.Controls.Add(this.manualSwitchComboBox, 1, 0);
-			this.headerLayout.Controls.Add(this.currentRecipeNameTextBox, 4, 0);
+			this.headerLayout.Controls.Add(this.axisCombo, 1, 0);
+			this.headerLayout.Controls.Add(this.axisNameText, 4, 0);
 			this.headerLayout.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.headerLayout.Location = new System.Drawing.Point(0, 0);
 			this.headerLayout.Margin = new System.Windows.Forms.Padding(0);
@@ -1107,60 +1107,60 @@ namespace PLC.Control.Control
 			this.currentRecipeLabel.TabIndex = 28;
 			this.currentRecipeLabel.Text = "配方";
 			// 
-			// manualSwitchComboBox
+			// axisCombo
 			// 
-			this.manualSwitchComboBox.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.manualSwitchComboBox.BackColor = System.Drawing.Color.DimGray;
-			this.manualSwitchComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.manualSwitchComboBox.FormattingEnabled = true;
-			this.manualSwitchComboBox.Location = new System.Drawing.Point(62, 3);
-			this.manualSwitchComboBox.Name = "Ijy0UOT3t";
-			this.manualSwitchComboBox.Size = new System.Drawing.Size(50, 20);
-			this.manualSwitchComboBox.TabIndex = 35;
-			this.manualSwitchComboBox.SelectedIndexChanged += new System.EventHandler(this.ChangeManualSwitch);
+			this.axisCombo.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.axisCombo.BackColor = System.Drawing.Color.DimGray;
+			this.axisCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.axisCombo.FormattingEnabled = true;
+			this.axisCombo.Location = new System.Drawing.Point(62, 3);
+			this.axisCombo.Name = "Ijy0UOT3t";
+			this.axisCombo.Size = new System.Drawing.Size(50, 20);
+			this.axisCombo.TabIndex = 35;
+			this.axisCombo.SelectedIndexChanged += new System.EventHandler(this.ChangeAxis);
 			// 
-			// currentRecipeNameTextBox
+			// axisNameText
 			// 
-			this.currentRecipeNameTextBox.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-			this.currentRecipeNameTextBox.BackColor = System.Drawing.Color.DimGray;
-			this.currentRecipeNameTextBox.DecimalPlaces = 0;
-			this.currentRecipeNameTextBox.Door = false;
-			this.currentRecipeNameTextBox.DoorNum = 0;
-			this.currentRecipeNameTextBox.EEnabled = true;
-			this.currentRecipeNameTextBox.ForeColor = System.Drawing.Color.White;
-			this.currentRecipeNameTextBox.Home = false;
-			this.currentRecipeNameTextBox.Location = new System.Drawing.Point(243, 3);
-			this.currentRecipeNameTextBox.LogName = "CurrentRecipeName";
-			this.currentRecipeNameTextBox.Man = false;
-			this.currentRecipeNameTextBox.ManualNum = 0;
-			this.currentRecipeNameTextBox.MaxDifferent = 0;
-			this.currentRecipeNameTextBox.MaxNum = 0D;
-			this.currentRecipeNameTextBox.MinNum = 0D;
-			this.currentRecipeNameTextBox.Name = "CurrentRecipeName";
-			this.currentRecipeNameTextBox.ReadOnly = true;
-			this.currentRecipeNameTextBox.Size = new System.Drawing.Size(538, 21);
-			this.currentRecipeNameTextBox.TabIndex = 176;
-			this.currentRecipeNameTextBox.TabStop = false;
-			this.currentRecipeNameTextBox.Text = "0.000";
-			this.currentRecipeNameTextBox.TextAlign = HorizontalAlignment.Right;
-			this.currentRecipeNameTextBox.UserClass = UserClass.Opre;
-			this.currentRecipeNameTextBox.Value = 0D;
-			this.currentRecipeNameTextBox.TextChanged += new System.EventHandler(this.SaveAxisName);
+			this.axisNameText.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+			this.axisNameText.BackColor = System.Drawing.Color.DimGray;
+			this.axisNameText.DecimalPlaces = 0;
+			this.axisNameText.Door = false;
+			this.axisNameText.DoorNum = 0;
+			this.axisNameText.EEnabled = true;
+			this.axisNameText.ForeColor = System.Drawing.Color.White;
+			this.axisNameText.Home = false;
+			this.axisNameText.Location = new System.Drawing.Point(243, 3);
+			this.axisNameText.LogName = "CurrentRecipeName";
+			this.axisNameText.Man = false;
+			this.axisNameText.ManualNum = 0;
+			this.axisNameText.MaxDifferent = 0;
+			this.axisNameText.MaxNum = 0D;
+			this.axisNameText.MinNum = 0D;
+			this.axisNameText.Name = "CurrentRecipeName";
+			this.axisNameText.ReadOnly = true;
+			this.axisNameText.Size = new System.Drawing.Size(538, 21);
+			this.axisNameText.TabIndex = 176;
+			this.axisNameText.TabStop = false;
+			this.axisNameText.Text = "0.000";
+			this.axisNameText.TextAlign = HorizontalAlignment.Right;
+			this.axisNameText.UserClass = UserClass.Opre;
+			this.axisNameText.Value = 0D;
+			this.axisNameText.TextChanged += new System.EventHandler(this.SaveAxisName);
 			// 
-			// statusTabControl
+			// tabControl
 			// 
-			this.statusTabControl.Controls.Add(this.ioTabPage);
-			this.statusTabControl.Controls.Add(this.alarmTabPage);
-			this.statusTabControl.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.statusTabControl.DrawMode = TabDrawMode.OwnerDrawFixed;
-			this.statusTabControl.ItemSize = new System.Drawing.Size(100, 26);
-			this.statusTabControl.Location = new System.Drawing.Point(413, 29);
-			this.statusTabControl.Name = "zr6qn628l";
-			this.mainLayout.SetRowSpan(this.statusTabControl, 2);
-			this.statusTabControl.SelectedIndex = 0;
-			this.statusTabControl.Size = new System.Drawing.Size(368, 378);
-			this.statusTabControl.SizeMode = TabSizeMode.Fixed;
-			this.statusTabControl.TabIndex = 23;
+			this.tabControl.Controls.Add(this.ioTabPage);
+			this.tabControl.Controls.Add(this.alarmTabPage);
+			this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tabControl.DrawMode = TabDrawMode.OwnerDrawFixed;
+			this.tabControl.ItemSize = new System.Drawing.Size(100, 26);
+			this.tabControl.Location = new System.Drawing.Point(413, 29);
+			this.tabControl.Name = "zr6qn628l";
+			this.mainLayout.SetRowSpan(this.tabControl, 2);
+			this.tabControl.SelectedIndex = 0;
+			this.tabControl.Size = new System.Drawing.Size(368, 378);
+			this.tabControl.SizeMode = TabSizeMode.Fixed;
+			this.tabControl.TabIndex = 23;
 			// 
 			// ioTabPage
 			// 
@@ -1180,24 +1180,24 @@ namespace PLC.Control.Control
 			this.ioLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
 			this.ioLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
 			this.ioLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33333F));
-			this.ioLayout.Controls.Add(this.cylinder2Label, 0, 7);
-			this.ioLayout.Controls.Add(this.cylinderSeparateLabel, 0, 8);
-			this.ioLayout.Controls.Add(this.detectRadioButton, 0, 0);
-			this.ioLayout.Controls.Add(this.leftBeltLabel, 0, 9);
-			this.ioLayout.Controls.Add(this.rightBeltLabel, 0, 10);
-			this.ioLayout.Controls.Add(this.bothBeltsLabel, 0, 11);
-			this.ioLayout.Controls.Add(this.separateInputRadioButton, 0, 4);
-			this.ioLayout.Controls.Add(this.door2InputRadioButton, 0, 3);
-			this.ioLayout.Controls.Add(this.generalInputRadioButton, 0, 2);
-			this.ioLayout.Controls.Add(this.telescopicInputRadioButton, 0, 1);
-			this.ioLayout.Controls.Add(this.cylinderExtendButton, 2, 6);
-			this.ioLayout.Controls.Add(this.leftBeltForwardButton, 2, 8);
-			this.ioLayout.Controls.Add(this.rightBeltForwardButton, 2, 10);
-			this.ioLayout.Controls.Add(this.door01AOutputRadioButton, 2, 0);
-			this.ioLayout.Controls.Add(this.door02OutputRadioButton, 2, 1);
-			this.ioLayout.Controls.Add(this.innerBeltOutputRadioButton, 2, 2);
-			this.ioLayout.Controls.Add(this.separateOutputRadioButton, 2, 3);
-			this.ioLayout.Controls.Add(this.debrisOutputRadioButton, 2, 4);
+			this.ioLayout.Controls.Add(this.statusLabel, 0, 7);
+			this.ioLayout.Controls.Add(this.errorLabel, 0, 8);
+			this.ioLayout.Controls.Add(this.positiveLimitCheck, 0, 0);
+			this.ioLayout.Controls.Add(this.speedLabel, 0, 9);
+			this.ioLayout.Controls.Add(this.targetPositionLabel, 0, 10);
+			this.ioLayout.Controls.Add(this.positionLabel, 0, 11);
+			this.ioLayout.Controls.Add(this.jogFastCheck, 0, 4);
+			this.ioLayout.Controls.Add(this.jogNegativeCheck, 0, 3);
+			this.ioLayout.Controls.Add(this.jogPositiveCheck, 0, 2);
+			this.ioLayout.Controls.Add(this.negativeLimitCheck, 0, 1);
+			this.ioLayout.Controls.Add(this.stopButton, 2, 6);
+			this.ioLayout.Controls.Add(this.homingButton, 2, 8);
+			this.ioLayout.Controls.Add(this.moveButton, 2, 10);
+			this.ioLayout.Controls.Add(this.powerOnCheck, 2, 0);
+			this.ioLayout.Controls.Add(this.alarmCheck, 2, 1);
+			this.ioLayout.Controls.Add(this.busyCheck, 2, 2);
+			this.ioLayout.Controls.Add(this.homingCheck, 2, 3);
+			this.ioLayout.Controls.Add(this.homedCheck, 2, 4);
 			this.ioLayout.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ioLayout.Location = new System.Drawing.Point(3, 3);
 			this.ioLayout.Margin = new System.Windows.Forms.Padding(0);
@@ -1218,370 +1218,370 @@ namespace PLC.Control.Control
 			this.ioLayout.Size = new System.Drawing.Size(354, 338);
 			this.ioLayout.TabIndex = 16;
 			// 
-			// cylinder2Label
+			// statusLabel
 			// 
-			this.cylinder2Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.cylinder2Label.AutoSize = true;
-			this.ioLayout.SetColumnSpan(this.cylinder2Label, 2);
-			this.cylinder2Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.cylinder2Label.Headlinet = "气缸2";
-			this.cylinder2Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.cylinder2Label.Location = new System.Drawing.Point(3, 204);
-			this.cylinder2Label.Name = "MqI0frb08";
-			this.cylinder2Label.Size = new System.Drawing.Size(71, 12);
-			this.cylinder2Label.TabIndex = 176;
-			this.cylinder2Label.Text = "气缸&2：收缩";
+			this.statusLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.statusLabel.AutoSize = true;
+			this.ioLayout.SetColumnSpan(this.statusLabel, 2);
+			this.statusLabel.CustomForeColor = System.Drawing.Color.Empty;
+			this.statusLabel.Headlinet = "气缸2";
+			this.statusLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.statusLabel.Location = new System.Drawing.Point(3, 204);
+			this.statusLabel.Name = "MqI0frb08";
+			this.statusLabel.Size = new System.Drawing.Size(71, 12);
+			this.statusLabel.TabIndex = 176;
+			this.statusLabel.Text = "气缸&2：收缩";
 			// 
-			// cylinderSeparateLabel
+			// errorLabel
 			// 
-			this.cylinderSeparateLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.cylinderSeparateLabel.AutoSize = true;
-			this.ioLayout.SetColumnSpan(this.cylinderSeparateLabel, 2);
-			this.cylinderSeparateLabel.CustomForeColor = System.Drawing.Color.Empty;
-			this.cylinderSeparateLabel.Headlinet = "气缸流离";
-			this.cylinderSeparateLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.cylinderSeparateLabel.Location = new System.Drawing.Point(3, 232);
-			this.cylinderSeparateLabel.Name = "u7ccq0eIj";
-			this.cylinderSeparateLabel.Size = new System.Drawing.Size(77, 12);
-			this.cylinderSeparateLabel.TabIndex = 177;
-			this.cylinderSeparateLabel.Text = "气缸&流离：伸出";
+			this.errorLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.errorLabel.AutoSize = true;
+			this.ioLayout.SetColumnSpan(this.errorLabel, 2);
+			this.errorLabel.CustomForeColor = System.Drawing.Color.Empty;
+			this.errorLabel.Headlinet = "气缸流离";
+			this.errorLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.errorLabel.Location = new System.Drawing.Point(3, 232);
+			this.errorLabel.Name = "u7ccq0eIj";
+			this.errorLabel.Size = new System.Drawing.Size(77, 12);
+			this.errorLabel.TabIndex = 177;
+			this.errorLabel.Text = "气缸&流离：伸出";
 			// 
-			// detectRadioButton
+			// positiveLimitCheck
 			// 
-			this.detectRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.detectRadioButton.AutoCheck = false;
-			this.detectRadioButton.AutoSize = true;
-			this.detectRadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.detectRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.detectRadioButton.Location = new System.Drawing.Point(5, 6);
-			this.detectRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.detectRadioButton.Name = "yPZqLiOW9";
-			this.detectRadioButton.Size = new System.Drawing.Size(41, 16);
-			this.detectRadioButton.TabIndex = 4;
-			this.detectRadioButton.TabStop = true;
-			this.detectRadioButton.Text = "检测";
-			this.detectRadioButton.UseVisualStyleBackColor = true;
+			this.positiveLimitCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.positiveLimitCheck.AutoCheck = false;
+			this.positiveLimitCheck.AutoSize = true;
+			this.positiveLimitCheck.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.positiveLimitCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.positiveLimitCheck.Location = new System.Drawing.Point(5, 6);
+			this.positiveLimitCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.positiveLimitCheck.Name = "yPZqLiOW9";
+			this.positiveLimitCheck.Size = new System.Drawing.Size(41, 16);
+			this.positiveLimitCheck.TabIndex = 4;
+			this.positiveLimitCheck.TabStop = true;
+			this.positiveLimitCheck.Text = "检测";
+			this.positiveLimitCheck.UseVisualStyleBackColor = true;
 			// 
-			// leftBeltLabel
+			// speedLabel
 			// 
-			this.leftBeltLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.leftBeltLabel.AutoSize = true;
-			this.ioLayout.SetColumnSpan(this.leftBeltLabel, 2);
-			this.leftBeltLabel.CustomForeColor = System.Drawing.Color.Empty;
-			this.leftBeltLabel.Headlinet = "左侧皮带-";
-			this.leftBeltLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.leftBeltLabel.Location = new System.Drawing.Point(3, 260);
-			this.leftBeltLabel.Name = "Xqs0z4F1w";
-			this.leftBeltLabel.Size = new System.Drawing.Size(107, 12);
-			this.leftBeltLabel.TabIndex = 178;
-			this.leftBeltLabel.Text = "左侧皮带-：正转";
+			this.speedLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.speedLabel.AutoSize = true;
+			this.ioLayout.SetColumnSpan(this.speedLabel, 2);
+			this.speedLabel.CustomForeColor = System.Drawing.Color.Empty;
+			this.speedLabel.Headlinet = "左侧皮带-";
+			this.speedLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.speedLabel.Location = new System.Drawing.Point(3, 260);
+			this.speedLabel.Name = "Xqs0z4F1w";
+			this.speedLabel.Size = new System.Drawing.Size(107, 12);
+			this.speedLabel.TabIndex = 178;
+			this.speedLabel.Text = "左侧皮带-：正转";
 			// 
-			// rightBeltLabel
+			// targetPositionLabel
 			// 
-			this.rightBeltLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.rightBeltLabel.AutoSize = true;
-			this.ioLayout.SetColumnSpan(this.rightBeltLabel, 2);
-			this.rightBeltLabel.CustomForeColor = System.Drawing.Color.Empty;
-			this.rightBeltLabel.Headlinet = "右侧皮带-";
-			this.rightBeltLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.rightBeltLabel.Location = new System.Drawing.Point(3, 288);
-			this.rightBeltLabel.Name = "SfVqtaoKJB";
-			this.rightBeltLabel.Size = new System.Drawing.Size(107, 12);
-			this.rightBeltLabel.TabIndex = 179;
-			this.rightBeltLabel.Text = "右侧皮带-：正转";
+			this.targetPositionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.targetPositionLabel.AutoSize = true;
+			this.ioLayout.SetColumnSpan(this.targetPositionLabel, 2);
+			this.targetPositionLabel.CustomForeColor = System.Drawing.Color.Empty;
+			this.targetPositionLabel.Headlinet = "右侧皮带-";
+			this.targetPositionLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.targetPositionLabel.Location = new System.Drawing.Point(3, 288);
+			this.targetPositionLabel.Name = "SfVqtaoKJB";
+			this.targetPositionLabel.Size = new System.Drawing.Size(107, 12);
+			this.targetPositionLabel.TabIndex = 179;
+			this.targetPositionLabel.Text = "右侧皮带-：正转";
 			// 
-			// bothBeltsLabel
+			// positionLabel
 			// 
-			this.bothBeltsLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.bothBeltsLabel.AutoSize = true;
-			this.ioLayout.SetColumnSpan(this.bothBeltsLabel, 2);
-			this.bothBeltsLabel.CustomForeColor = System.Drawing.Color.Empty;
-			this.bothBeltsLabel.Headlinet = "左右皮带-";
-			this.bothBeltsLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.bothBeltsLabel.Location = new System.Drawing.Point(3, 317);
-			this.bothBeltsLabel.Name = "INmqAlIVB";
-			this.bothBeltsLabel.Size = new System.Drawing.Size(107, 12);
-			this.bothBeltsLabel.TabIndex = 180;
-			this.bothBeltsLabel.Text = "左右皮带-：正转";
+			this.positionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.positionLabel.AutoSize = true;
+			this.ioLayout.SetColumnSpan(this.positionLabel, 2);
+			this.positionLabel.CustomForeColor = System.Drawing.Color.Empty;
+			this.positionLabel.Headlinet = "左右皮带-";
+			this.positionLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.positionLabel.Location = new System.Drawing.Point(3, 317);
+			this.positionLabel.Name = "INmqAlIVB";
+			this.positionLabel.Size = new System.Drawing.Size(107, 12);
+			this.positionLabel.TabIndex = 180;
+			this.positionLabel.Text = "左右皮带-：正转";
 			// 
-			// separateInputRadioButton
+			// jogFastCheck
 			// 
-			this.separateInputRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.separateInputRadioButton.AutoCheck = false;
-			this.separateInputRadioButton.AutoSize = true;
-			this.separateInputRadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.separateInputRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.separateInputRadioButton.Location = new System.Drawing.Point(5, 118);
-			this.separateInputRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.separateInputRadioButton.Name = "流离";
-			this.separateInputRadioButton.Size = new System.Drawing.Size(47, 16);
-			this.separateInputRadioButton.TabIndex = 8;
-			this.separateInputRadioButton.TabStop = true;
-			this.separateInputRadioButton.Text = "流离";
-			this.separateInputRadioButton.UseVisualStyleBackColor = true;
+			this.jogFastCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.jogFastCheck.AutoCheck = false;
+			this.jogFastCheck.AutoSize = true;
+			this.jogFastCheck.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.jogFastCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.jogFastCheck.Location = new System.Drawing.Point(5, 118);
+			this.jogFastCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.jogFastCheck.Name = "流离";
+			this.jogFastCheck.Size = new System.Drawing.Size(47, 16);
+			this.jogFastCheck.TabIndex = 8;
+			this.jogFastCheck.TabStop = true;
+			this.jogFastCheck.Text = "流离";
+			this.jogFastCheck.UseVisualStyleBackColor = true;
 			// 
-			// door2InputRadioButton
+			// jogNegativeCheck
 			// 
-			this.door2InputRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.door2InputRadioButton.AutoCheck = false;
-			this.door2InputRadioButton.AutoSize = true;
-			this.door2InputRadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.door2InputRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.door2InputRadioButton.Location = new System.Drawing.Point(5, 90);
-			this.door2InputRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.door2InputRadioButton.Name = "KJDqu2QPJ";
-			this.door2InputRadioButton.Size = new System.Drawing.Size(65, 16);
-			this.door2InputRadioButton.TabIndex = 4;
-			this.door2InputRadioButton.TabStop = true;
-			this.door2InputRadioButton.Text = "倉門2";
-			this.door2InputRadioButton.UseVisualStyleBackColor = false;
+			this.jogNegativeCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.jogNegativeCheck.AutoCheck = false;
+			this.jogNegativeCheck.AutoSize = true;
+			this.jogNegativeCheck.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.jogNegativeCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.jogNegativeCheck.Location = new System.Drawing.Point(5, 90);
+			this.jogNegativeCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.jogNegativeCheck.Name = "KJDqu2QPJ";
+			this.jogNegativeCheck.Size = new System.Drawing.Size(65, 16);
+			this.jogNegativeCheck.TabIndex = 4;
+			this.jogNegativeCheck.TabStop = true;
+			this.jogNegativeCheck.Text = "倉門2";
+			this.jogNegativeCheck.UseVisualStyleBackColor = false;
 			// 
-			// generalInputRadioButton
+			// jogPositiveCheck
 			// 
-			this.generalInputRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.generalInputRadioButton.AutoCheck = false;
-			this.generalInputRadioButton.AutoSize = true;
-			this.generalInputRadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.generalInputRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.generalInputRadioButton.Location = new System.Drawing.Point(5, 62);
-			this.generalInputRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.generalInputRadioButton.Name = "一般";
-			this.generalInputRadioButton.Size = new System.Drawing.Size(41, 16);
-			this.generalInputRadioButton.TabIndex = 27;
-			this.generalInputRadioButton.TabStop = true;
-			this.generalInputRadioButton.Text = "一般";
-			this.generalInputRadioButton.UseVisualStyleBackColor = true;
+			this.jogPositiveCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.jogPositiveCheck.AutoCheck = false;
+			this.jogPositiveCheck.AutoSize = true;
+			this.jogPositiveCheck.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.jogPositiveCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.jogPositiveCheck.Location = new System.Drawing.Point(5, 62);
+			this.jogPositiveCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.jogPositiveCheck.Name = "一般";
+			this.jogPositiveCheck.Size = new System.Drawing.Size(41, 16);
+			this.jogPositiveCheck.TabIndex = 27;
+			this.jogPositiveCheck.TabStop = true;
+			this.jogPositiveCheck.Text = "一般";
+			this.jogPositiveCheck.UseVisualStyleBackColor = true;
 			// 
-			// telescopicInputRadioButton
+			// negativeLimitCheck
 			// 
-			this.telescopicInputRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.telescopicInputRadioButton.AutoCheck = false;
-			this.telescopicInputRadioButton.AutoSize = true;
-			this.telescopicInputRadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.telescopicInputRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.telescopicInputRadioButton.Location = new System.Drawing.Point(5, 34);
-			this.telescopicInputRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.telescopicInputRadioButton.Name = "WueqiiSy9";
-			this.telescopicInputRadioButton.Size = new System.Drawing.Size(41, 16);
-			this.telescopicInputRadioButton.TabIndex = 8;
-			this.telescopicInputRadioButton.TabStop = true;
-			this.telescopicInputRadioButton.Text = "伸缩";
-			this.telescopicInputRadioButton.UseVisualStyleBackColor = true;
+			this.negativeLimitCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.negativeLimitCheck.AutoCheck = false;
+			this.negativeLimitCheck.AutoSize = true;
+			this.negativeLimitCheck.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.negativeLimitCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.negativeLimitCheck.Location = new System.Drawing.Point(5, 34);
+			this.negativeLimitCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.negativeLimitCheck.Name = "WueqiiSy9";
+			this.negativeLimitCheck.Size = new System.Drawing.Size(41, 16);
+			this.negativeLimitCheck.TabIndex = 8;
+			this.negativeLimitCheck.TabStop = true;
+			this.negativeLimitCheck.Text = "伸缩";
+			this.negativeLimitCheck.UseVisualStyleBackColor = true;
 			// 
-			// cylinderExtendButton
+			// stopButton
 			// 
-			this.cylinderExtendButton.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.cylinderExtendButton.AutoCheck = false;
-			this.cylinderExtendButton.AutoEllipsis = true;
-			this.cylinderExtendButton.BackColor = System.Drawing.Color.Peru;
-			this.cylinderExtendButton.Checked = false;
-			this.cylinderExtendButton.CheckedProminent = true;
-			this.cylinderExtendButton.CheckedTextDifferent = false;
-			this.cylinderExtendButton.ColorTheme = MyButton.ColorThemeEnum.绿色;
-			this.cylinderExtendButton.CustomForeColor = System.Drawing.Color.Empty;
-			this.cylinderExtendButton.Door = false;
-			this.cylinderExtendButton.DoorNum = 0;
-			this.cylinderExtendButton.EEnabled = true;
-			this.cylinderExtendButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
-			this.cylinderExtendButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
-			this.cylinderExtendButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.cylinderExtendButton.ForeColor = System.Drawing.Color.White;
-			this.cylinderExtendButton.Home = false;
-			this.cylinderExtendButton.ImageKeyNum = 0;
-			this.cylinderExtendButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.cylinderExtendButton.Location = new System.Drawing.Point(271, 178);
-			this.cylinderExtendButton.Man = false;
-			this.cylinderExtendButton.ManualNum = 0;
-			this.cylinderExtendButton.Name = "伸出";
-			this.cylinderExtendButton.OffColor = System.Drawing.Color.Olive;
-			this.cylinderExtendButton.OffShowText = "伸出";
-			this.cylinderExtendButton.OnColor = System.Drawing.Color.Lime;
-			this.cylinderExtendButton.OnShowText = "伸出";
-			this.cylinderExtendButton.PressDownTime = 0U;
-			this.ioLayout.SetRowSpan(this.cylinderExtendButton, 2);
-			this.cylinderExtendButton.Size = new System.Drawing.Size(48, 35);
-			this.cylinderExtendButton.StickAlign = System.Drawing.ContentAlignment.BottomCenter;
-			this.cylinderExtendButton.StickDistance = 1;
-			this.cylinderExtendButton.StickHeight = 0;
-			this.cylinderExtendButton.TabIndex = 183;
-			this.cylinderExtendButton.TabStop = false;
-			this.cylinderExtendButton.Text = "伸出";
-			this.cylinderExtendButton.UserClass = UserClass.Admin;
-			this.cylinderExtendButton.UseVisualStyleBackColor = false;
-			this.cylinderExtendButton.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ToggleCylinder);
+			this.stopButton.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.stopButton.AutoCheck = false;
+			this.stopButton.AutoEllipsis = true;
+			this.stopButton.BackColor = System.Drawing.Color.Peru;
+			this.stopButton.Checked = false;
+			this.stopButton.CheckedProminent = true;
+			this.stopButton.CheckedTextDifferent = false;
+			this.stopButton.ColorTheme = MyButton.ColorThemeEnum.绿色;
+			this.stopButton.CustomForeColor = System.Drawing.Color.Empty;
+			this.stopButton.Door = false;
+			this.stopButton.DoorNum = 0;
+			this.stopButton.EEnabled = true;
+			this.stopButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
+			this.stopButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
+			this.stopButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.stopButton.ForeColor = System.Drawing.Color.White;
+			this.stopButton.Home = false;
+			this.stopButton.ImageKeyNum = 0;
+			this.stopButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.stopButton.Location = new System.Drawing.Point(271, 178);
+			this.stopButton.Man = false;
+			this.stopButton.ManualNum = 0;
+			this.stopButton.Name = "伸出";
+			this.stopButton.OffColor = System.Drawing.Color.Olive;
+			this.stopButton.OffShowText = "伸出";
+			this.stopButton.OnColor = System.Drawing.Color.Lime;
+			this.stopButton.OnShowText = "伸出";
+			this.stopButton.PressDownTime = 0U;
+			this.ioLayout.SetRowSpan(this.stopButton, 2);
+			this.stopButton.Size = new System.Drawing.Size(48, 35);
+			this.stopButton.StickAlign = System.Drawing.ContentAlignment.BottomCenter;
+			this.stopButton.StickDistance = 1;
+			this.stopButton.StickHeight = 0;
+			this.stopButton.TabIndex = 183;
+			this.stopButton.TabStop = false;
+			this.stopButton.Text = "伸出";
+			this.stopButton.UserClass = UserClass.Admin;
+			this.stopButton.UseVisualStyleBackColor = false;
+			this.stopButton.MouseClick += new System.Windows.Forms.MouseEventHandler(this.StopAxis);
 			// 
-			// leftBeltForwardButton
+			// homingButton
 			// 
-			this.leftBeltForwardButton.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.leftBeltForwardButton.AutoCheck = false;
-			this.leftBeltForwardButton.AutoEllipsis = true;
-			this.leftBeltForwardButton.BackColor = System.Drawing.Color.Peru;
-			this.leftBeltForwardButton.Checked = false;
-			this.leftBeltForwardButton.CheckedProminent = true;
-			this.leftBeltForwardButton.CheckedTextDifferent = false;
-			this.leftBeltForwardButton.ColorTheme = MyButton.ColorThemeEnum.绿色;
-			this.leftBeltForwardButton.CustomForeColor = System.Drawing.Color.Empty;
-			this.leftBeltForwardButton.Door = false;
-			this.leftBeltForwardButton.DoorNum = 0;
-			this.leftBeltForwardButton.EEnabled = true;
-			this.leftBeltForwardButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
-			this.leftBeltForwardButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
-			this.leftBeltForwardButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.leftBeltForwardButton.ForeColor = System.Drawing.Color.White;
-			this.leftBeltForwardButton.Home = false;
-			this.leftBeltForwardButton.ImageKeyNum = 0;
-			this.leftBeltForwardButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.leftBeltForwardButton.Location = new System.Drawing.Point(271, 234);
-			this.leftBeltForwardButton.Man = false;
-			this.leftBeltForwardButton.ManualNum = 0;
-			this.leftBeltForwardButton.Name = "DMv8vU2R";
-			this.leftBeltForwardButton.OffColor = System.Drawing.Color.Olive;
-			this.leftBeltForwardButton.OffShowText = "正转";
-			this.leftBeltForwardButton.OnColor = System.Drawing.Color.Lime;
-			this.leftBeltForwardButton.OnShowText = "正转";
-			this.leftBeltForwardButton.PressDownTime = 0U;
-			this.ioLayout.SetRowSpan(this.leftBeltForwardButton, 2);
-			this.leftBeltForwardButton.Size = new System.Drawing.Size(48, 35);
-			this.leftBeltForwardButton.StickAlign = System.Drawing.ContentAlignment.BottomCenter;
-			this.leftBeltForwardButton.StickDistance = 1;
-			this.leftBeltForwardButton.StickHeight = 0;
-			this.leftBeltForwardButton.TabIndex = 184;
-			this.leftBeltForwardButton.TabStop = false;
-			this.leftBeltForwardButton.Text = "正转";
-			this.leftBeltForwardButton.UserClass = UserClass.Admin;
-			this.leftBeltForwardButton.UseVisualStyleBackColor = false;
-			this.leftBeltForwardButton.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ToggleLeftBelt);
+			this.homingButton.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.homingButton.AutoCheck = false;
+			this.homingButton.AutoEllipsis = true;
+			this.homingButton.BackColor = System.Drawing.Color.Peru;
+			this.homingButton.Checked = false;
+			this.homingButton.CheckedProminent = true;
+			this.homingButton.CheckedTextDifferent = false;
+			this.homingButton.ColorTheme = MyButton.ColorThemeEnum.绿色;
+			this.homingButton.CustomForeColor = System.Drawing.Color.Empty;
+			this.homingButton.Door = false;
+			this.homingButton.DoorNum = 0;
+			this.homingButton.EEnabled = true;
+			this.homingButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
+			this.homingButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
+			this.homingButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.homingButton.ForeColor = System.Drawing.Color.White;
+			this.homingButton.Home = false;
+			this.homingButton.ImageKeyNum = 0;
+			this.homingButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.homingButton.Location = new System.Drawing.Point(271, 234);
+			this.homingButton.Man = false;
+			this.homingButton.ManualNum = 0;
+			this.homingButton.Name = "DMv8vU2R";
+			this.homingButton.OffColor = System.Drawing.Color.Olive;
+			this.homingButton.OffShowText = "正转";
+			this.homingButton.OnColor = System.Drawing.Color.Lime;
+			this.homingButton.OnShowText = "正转";
+			this.homingButton.PressDownTime = 0U;
+			this.ioLayout.SetRowSpan(this.homingButton, 2);
+			this.homingButton.Size = new System.Drawing.Size(48, 35);
+			this.homingButton.StickAlign = System.Drawing.ContentAlignment.BottomCenter;
+			this.homingButton.StickDistance = 1;
+			this.homingButton.StickHeight = 0;
+			this.homingButton.TabIndex = 184;
+			this.homingButton.TabStop = false;
+			this.homingButton.Text = "正转";
+			this.homingButton.UserClass = UserClass.Admin;
+			this.homingButton.UseVisualStyleBackColor = false;
+			this.homingButton.MouseClick += new System.Windows.Forms.MouseEventHandler(this.HomeAxis);
 			// 
-			// rightBeltForwardButton
+			// moveButton
 			// 
-			this.rightBeltForwardButton.Anchor = System.Windows.Forms.AnchorStyles.None;
-			this.rightBeltForwardButton.AutoCheck = false;
-			this.rightBeltForwardButton.AutoEllipsis = true;
-			this.rightBeltForwardButton.BackColor = System.Drawing.Color.Peru;
-			this.rightBeltForwardButton.Checked = false;
-			this.rightBeltForwardButton.CheckedProminent = true;
-			this.rightBeltForwardButton.CheckedTextDifferent = false;
-			this.rightBeltForwardButton.ColorTheme = MyButton.ColorThemeEnum.绿色;
-			this.rightBeltForwardButton.CustomForeColor = System.Drawing.Color.Empty;
-			this.rightBeltForwardButton.Door = false;
-			this.rightBeltForwardButton.DoorNum = 0;
-			this.rightBeltForwardButton.EEnabled = true;
-			this.rightBeltForwardButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
-			this.rightBeltForwardButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
-			this.rightBeltForwardButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.rightBeltForwardButton.ForeColor = System.Drawing.Color.White;
-			this.rightBeltForwardButton.Home = false;
-			this.rightBeltForwardButton.ImageKeyNum = 0;
-			this.rightBeltForwardButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.rightBeltForwardButton.Location = new System.Drawing.Point(271, 291);
-			this.rightBeltForwardButton.Man = false;
-			this.rightBeltForwardButton.ManualNum = 0;
-			this.rightBeltForwardButton.Name = "TsoqtelCqD";
-			this.rightBeltForwardButton.OffColor = System.Drawing.Color.Olive;
-			this.rightBeltForwardButton.OffShowText = "正转";
-			this.rightBeltForwardButton.OnColor = System.Drawing.Color.Lime;
-			this.rightBeltForwardButton.OnShowText = "正转";
-			this.rightBeltForwardButton.PressDownTime = 0U;
-			this.ioLayout.SetRowSpan(this.rightBeltForwardButton, 2);
-			this.rightBeltForwardButton.Size = new System.Drawing.Size(48, 35);
-			this.rightBeltForwardButton.StickAlign = System.Drawing.ContentAlignment.BottomCenter;
-			this.rightBeltForwardButton.StickDistance = 1;
-			this.rightBeltForwardButton.StickHeight = 0;
-			this.rightBeltForwardButton.TabIndex = 185;
-			this.rightBeltForwardButton.TabStop = false;
-			this.rightBeltForwardButton.Text = "正转";
-			this.rightBeltForwardButton.UserClass = UserClass.Admin;
-			this.rightBeltForwardButton.UseVisualStyleBackColor = false;
-			this.rightBeltForwardButton.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ToggleRightBelt);
+			this.moveButton.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.moveButton.AutoCheck = false;
+			this.moveButton.AutoEllipsis = true;
+			this.moveButton.BackColor = System.Drawing.Color.Peru;
+			this.moveButton.Checked = false;
+			this.moveButton.CheckedProminent = true;
+			this.moveButton.CheckedTextDifferent = false;
+			this.moveButton.ColorTheme = MyButton.ColorThemeEnum.绿色;
+			this.moveButton.CustomForeColor = System.Drawing.Color.Empty;
+			this.moveButton.Door = false;
+			this.moveButton.DoorNum = 0;
+			this.moveButton.EEnabled = true;
+			this.moveButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
+			this.moveButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(153)))), ((int)(((byte)(83)))));
+			this.moveButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.moveButton.ForeColor = System.Drawing.Color.White;
+			this.moveButton.Home = false;
+			this.moveButton.ImageKeyNum = 0;
+			this.moveButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.moveButton.Location = new System.Drawing.Point(271, 291);
+			this.moveButton.Man = false;
+			this.moveButton.ManualNum = 0;
+			this.moveButton.Name = "TsoqtelCqD";
+			this.moveButton.OffColor = System.Drawing.Color.Olive;
+			this.moveButton.OffShowText = "正转";
+			this.moveButton.OnColor = System.Drawing.Color.Lime;
+			this.moveButton.OnShowText = "正转";
+			this.moveButton.PressDownTime = 0U;
+			this.ioLayout.SetRowSpan(this.moveButton, 2);
+			this.moveButton.Size = new System.Drawing.Size(48, 35);
+			this.moveButton.StickAlign = System.Drawing.ContentAlignment.BottomCenter;
+			this.moveButton.StickDistance = 1;
+			this.moveButton.StickHeight = 0;
+			this.moveButton.TabIndex = 185;
+			this.moveButton.TabStop = false;
+			this.moveButton.Text = "正转";
+			this.moveButton.UserClass = UserClass.Admin;
+			this.moveButton.UseVisualStyleBackColor = false;
+			this.moveButton.MouseClick += new System.Windows.Forms.MouseEventHandler(this.MoveAxis);
 			// 
-			// door01AOutputRadioButton
+			// powerOnCheck
 			// 
-			this.door01AOutputRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.door01AOutputRadioButton.AutoCheck = false;
-			this.door01AOutputRadioButton.AutoSize = true;
-			this.door01AOutputRadioButton.CustomForeColor = System.Drawing.Color.DodgerBlue;
-			this.door01AOutputRadioButton.Door = false;
-			this.door01AOutputRadioButton.DoorNum = 0;
-			this.door01AOutputRadioButton.EEnabled = true;
-			this.door01AOutputRadioButton.ForeColor = System.Drawing.Color.DodgerBlue;
-			this.door01AOutputRadioButton.Home = false;
-			this.door01AOutputRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.door01AOutputRadioButton.Location = new System.Drawing.Point(241, 6);
-			this.door01AOutputRadioButton.Man = false;
-			this.door01AOutputRadioButton.ManualNum = 0;
-			this.door01AOutputRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.door01AOutputRadioButton.Name = "Q35qe2NyR";
-			this.door01AOutputRadioButton.Size = new System.Drawing.Size(71, 16);
-			this.door01AOutputRadioButton.TabIndex = 186;
-			this.door01AOutputRadioButton.TabStop = true;
-			this.door01AOutputRadioButton.Text = "倉門01A";
-			this.door01AOutputRadioButton.UserClass = UserClass.Opre;
-			this.door01AOutputRadioButton.UseVisualStyleBackColor = true;
-			this.door01AOutputRadioButton.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ToggleAxisPower);
+			this.powerOnCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.powerOnCheck.AutoCheck = false;
+			this.powerOnCheck.AutoSize = true;
+			this.powerOnCheck.CustomForeColor = System.Drawing.Color.DodgerBlue;
+			this.powerOnCheck.Door = false;
+			this.powerOnCheck.DoorNum = 0;
+			this.powerOnCheck.EEnabled = true;
+			this.powerOnCheck.ForeColor = System.Drawing.Color.DodgerBlue;
+			this.powerOnCheck.Home = false;
+			this.powerOnCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.powerOnCheck.Location = new System.Drawing.Point(241, 6);
+			this.powerOnCheck.Man = false;
+			this.powerOnCheck.ManualNum = 0;
+			this.powerOnCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.powerOnCheck.Name = "Q35qe2NyR";
+			this.powerOnCheck.Size = new System.Drawing.Size(71, 16);
+			this.powerOnCheck.TabIndex = 186;
+			this.powerOnCheck.TabStop = true;
+			this.powerOnCheck.Text = "倉門01A";
+			this.powerOnCheck.UserClass = UserClass.Opre;
+			this.powerOnCheck.UseVisualStyleBackColor = true;
+			this.powerOnCheck.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ToggleAxisPower);
 			// 
-			// door02OutputRadioButton
+			// alarmCheck
 			// 
-			this.door02OutputRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.door02OutputRadioButton.AutoCheck = false;
-			this.door02OutputRadioButton.AutoSize = true;
-			this.door02OutputRadioButton.ForeColor = System.Drawing.Color.DodgerBlue;
-			this.door02OutputRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.door02OutputRadioButton.Location = new System.Drawing.Point(241, 34);
-			this.door02OutputRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.door02OutputRadioButton.Name = "倉門02";
-			this.door02OutputRadioButton.Size = new System.Drawing.Size(65, 16);
-			this.door02OutputRadioButton.TabIndex = 16;
-			this.door02OutputRadioButton.TabStop = true;
-			this.door02OutputRadioButton.Text = "倉門02";
-			this.door02OutputRadioButton.UseVisualStyleBackColor = true;
+			this.alarmCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.alarmCheck.AutoCheck = false;
+			this.alarmCheck.AutoSize = true;
+			this.alarmCheck.ForeColor = System.Drawing.Color.DodgerBlue;
+			this.alarmCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.alarmCheck.Location = new System.Drawing.Point(241, 34);
+			this.alarmCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.alarmCheck.Name = "倉門02";
+			this.alarmCheck.Size = new System.Drawing.Size(65, 16);
+			this.alarmCheck.TabIndex = 16;
+			this.alarmCheck.TabStop = true;
+			this.alarmCheck.Text = "倉門02";
+			this.alarmCheck.UseVisualStyleBackColor = true;
 			// 
-			// innerBeltOutputRadioButton
+			// busyCheck
 			// 
-			this.innerBeltOutputRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.innerBeltOutputRadioButton.AutoCheck = false;
-			this.innerBeltOutputRadioButton.AutoSize = true;
-			this.innerBeltOutputRadioButton.ForeColor = System.Drawing.Color.DodgerBlue;
-			this.innerBeltOutputRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.innerBeltOutputRadioButton.Location = new System.Drawing.Point(241, 62);
-			this.innerBeltOutputRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.innerBeltOutputRadioButton.Name = "DkPaFKCtrF";
-			this.innerBeltOutputRadioButton.Size = new System.Drawing.Size(71, 16);
-			this.innerBeltOutputRadioButton.TabIndex = 32;
-			this.innerBeltOutputRadioButton.TabStop = true;
-			this.innerBeltOutputRadioButton.Text = "内部皮带";
-			this.innerBeltOutputRadioButton.UseVisualStyleBackColor = true;
+			this.busyCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.busyCheck.AutoCheck = false;
+			this.busyCheck.AutoSize = true;
+			this.busyCheck.ForeColor = System.Drawing.Color.DodgerBlue;
+			this.busyCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.busyCheck.Location = new System.Drawing.Point(241, 62);
+			this.busyCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.busyCheck.Name = "DkPaFKCtrF";
+			this.busyCheck.Size = new System.Drawing.Size(71, 16);
+			this.busyCheck.TabIndex = 32;
+			this.busyCheck.TabStop = true;
+			this.busyCheck.Text = "内部皮带";
+			this.busyCheck.UseVisualStyleBackColor = true;
 			// 
-			// separateOutputRadioButton
+			// homingCheck
 			// 
-			this.separateOutputRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.separateOutputRadioButton.AutoCheck = false;
-			this.separateOutputRadioButton.AutoSize = true;
-			this.separateOutputRadioButton.ForeColor = System.Drawing.Color.DodgerBlue;
-			this.separateOutputRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.separateOutputRadioButton.Location = new System.Drawing.Point(241, 90);
-			this.separateOutputRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.separateOutputRadioButton.Name = "pyWq4UC1E";
-			this.separateOutputRadioButton.Size = new System.Drawing.Size(47, 16);
-			this.separateOutputRadioButton.TabIndex = 24;
-			this.separateOutputRadioButton.TabStop = true;
-			this.separateOutputRadioButton.Text = "流离";
-			this.separateOutputRadioButton.UseVisualStyleBackColor = true;
+			this.homingCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.homingCheck.AutoCheck = false;
+			this.homingCheck.AutoSize = true;
+			this.homingCheck.ForeColor = System.Drawing.Color.DodgerBlue;
+			this.homingCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.homingCheck.Location = new System.Drawing.Point(241, 90);
+			this.homingCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.homingCheck.Name = "pyWq4UC1E";
+			this.homingCheck.Size = new System.Drawing.Size(47, 16);
+			this.homingCheck.TabIndex = 24;
+			this.homingCheck.TabStop = true;
+			this.homingCheck.Text = "流离";
+			this.homingCheck.UseVisualStyleBackColor = true;
 			// 
-			// debrisOutputRadioButton
+			// homedCheck
 			// 
-			this.debrisOutputRadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.debrisOutputRadioButton.AutoCheck = false;
-			this.debrisOutputRadioButton.AutoSize = true;
-			this.debrisOutputRadioButton.ForeColor = System.Drawing.Color.DodgerBlue;
-			this.debrisOutputRadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.debrisOutputRadioButton.Location = new System.Drawing.Point(241, 118);
-			this.debrisOutputRadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.debrisOutputRadioButton.Name = "RIEqTIuY_E";
-			this.debrisOutputRadioButton.Size = new System.Drawing.Size(47, 16);
-			this.debrisOutputRadioButton.TabIndex = 28;
-			this.debrisOutputRadioButton.TabStop = true;
-			this.debrisOutputRadioButton.Text = "碎屑";
-			this.debrisOutputRadioButton.UseVisualStyleBackColor = true;
+			this.homedCheck.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.homedCheck.AutoCheck = false;
+			this.homedCheck.AutoSize = true;
+			this.homedCheck.ForeColor = System.Drawing.Color.DodgerBlue;
+			this.homedCheck.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.homedCheck.Location = new System.Drawing.Point(241, 118);
+			this.homedCheck.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.homedCheck.Name = "RIEqTIuY_E";
+			this.homedCheck.Size = new System.Drawing.Size(47, 16);
+			this.homedCheck.TabIndex = 28;
+			this.homedCheck.TabStop = true;
+			this.homedCheck.Text = "碎屑";
+			this.homedCheck.UseVisualStyleBackColor = true;
 			// 
 			// alarmTabPage
 			// 
@@ -1602,70 +1602,70 @@ namespace PLC.Control.Control
 			this.alarmLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.alarmLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
 			this.alarmLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-			this.alarmLayout.Controls.Add(this.outputFault15Label, 3, 15);
-			this.alarmLayout.Controls.Add(this.outputFault14Label, 3, 14);
-			this.alarmLayout.Controls.Add(this.outputFault13Label, 3, 13);
-			this.alarmLayout.Controls.Add(this.outputFault12Label, 3, 12);
-			this.alarmLayout.Controls.Add(this.outputFault11Label, 3, 11);
-			this.alarmLayout.Controls.Add(this.outputFault10Label, 3, 10);
-			this.alarmLayout.Controls.Add(this.outputFault9Label, 3, 9);
-			this.alarmLayout.Controls.Add(this.outputFault8Label, 3, 8);
-			this.alarmLayout.Controls.Add(this.outputFault7Label, 3, 7);
-			this.alarmLayout.Controls.Add(this.outputFault6Label, 3, 6);
-			this.alarmLayout.Controls.Add(this.outputFault5Label, 3, 5);
-			this.alarmLayout.Controls.Add(this.outputFault4Label, 3, 4);
-			this.alarmLayout.Controls.Add(this.outputFault3Label, 3, 3);
-			this.alarmLayout.Controls.Add(this.outputFault2Label, 3, 2);
-			this.alarmLayout.Controls.Add(this.outputFault1Label, 3, 1);
-			this.alarmLayout.Controls.Add(this.outputFault0Label, 3, 0);
-			this.alarmLayout.Controls.Add(this.status16RadioButton, 1, 0);
-			this.alarmLayout.Controls.Add(this.status0RadioButton, 0, 0);
-			this.alarmLayout.Controls.Add(this.inputFault0Label, 2, 0);
-			this.alarmLayout.Controls.Add(this.status1RadioButton, 0, 1);
-			this.alarmLayout.Controls.Add(this.status2RadioButton, 0, 2);
-			this.alarmLayout.Controls.Add(this.status3RadioButton, 0, 3);
-			this.alarmLayout.Controls.Add(this.status4RadioButton, 0, 4);
-			this.alarmLayout.Controls.Add(this.status5RadioButton, 0, 5);
-			this.alarmLayout.Controls.Add(this.status6RadioButton, 0, 6);
-			this.alarmLayout.Controls.Add(this.status7RadioButton, 0, 7);
-			this.alarmLayout.Controls.Add(this.status8RadioButton, 0, 8);
-			this.alarmLayout.Controls.Add(this.status9RadioButton, 0, 9);
-			this.alarmLayout.Controls.Add(this.status10RadioButton, 0, 10);
-			this.alarmLayout.Controls.Add(this.status11RadioButton, 0, 11);
-			this.alarmLayout.Controls.Add(this.status12RadioButton, 0, 12);
-			this.alarmLayout.Controls.Add(this.status13RadioButton, 0, 13);
-			this.alarmLayout.Controls.Add(this.status14RadioButton, 0, 14);
-			this.alarmLayout.Controls.Add(this.status15RadioButton, 0, 15);
-			this.alarmLayout.Controls.Add(this.status17RadioButton, 1, 1);
-			this.alarmLayout.Controls.Add(this.status18RadioButton, 1, 2);
-			this.alarmLayout.Controls.Add(this.status19RadioButton, 1, 3);
-			this.alarmLayout.Controls.Add(this.status20RadioButton, 1, 4);
-			this.alarmLayout.Controls.Add(this.status21RadioButton, 1, 5);
-			this.alarmLayout.Controls.Add(this.status22RadioButton, 1, 6);
-			this.alarmLayout.Controls.Add(this.status23RadioButton, 1, 7);
-			this.alarmLayout.Controls.Add(this.status24RadioButton, 1, 8);
-			this.alarmLayout.Controls.Add(this.status25RadioButton, 1, 9);
-			this.alarmLayout.Controls.Add(this.status26RadioButton, 1, 10);
-			this.alarmLayout.Controls.Add(this.status27RadioButton, 1, 11);
-			this.alarmLayout.Controls.Add(this.status28RadioButton, 1, 12);
-			this.alarmLayout.Controls.Add(this.status29RadioButton, 1, 13);
-			this.alarmLayout.Controls.Add(this.status30RadioButton, 1, 14);
-			this.alarmLayout.Controls.Add(this.status31RadioButton, 1, 15);
-			this.alarmLayout.Controls.Add(this.inputFault1Label, 2, 1);
-			this.alarmLayout.Controls.Add(this.inputFault2Label, 2, 2);
-			this.alarmLayout.Controls.Add(this.inputFault3Label, 2, 3);
-			this.alarmLayout.Controls.Add(this.inputFault4Label, 2, 4);
-			this.alarmLayout.Controls.Add(this.inputFault5Label, 2, 5);
-			this.alarmLayout.Controls.Add(this.inputFault6Label, 2, 6);
-			this.alarmLayout.Controls.Add(this.inputFault7Label, 2, 7);
-			this.alarmLayout.Controls.Add(this.inputFault8Label, 2, 8);
-			this.alarmLayout.Controls.Add(this.inputFault9Label, 2, 9);
-			this.alarmLayout.Controls.Add(this.inputFault10Label, 2, 10);
-			this.alarmLayout.Controls.Add(this.inputFault11Label, 2, 11);
-			this.alarmLayout.Controls.Add(this.inputFault12Label, 2, 12);
-			this.alarmLayout.Controls.Add(this.inputFault13Label, 2, 13);
-			this.alarmLayout.Controls.Add(this.inputFault14Label, 2, 14);
-			this.alarmLayout.Controls.Add(this.inputFault15Label, 2, 15);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel15, 3, 15);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel14, 3, 14);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel13, 3, 13);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel12, 3, 12);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel11, 3, 11);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel10, 3, 10);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel9, 3, 9);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel8, 3, 8);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel7, 3, 7);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel6, 3, 6);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel5, 3, 5);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel4, 3, 4);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel3, 3, 3);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel2, 3, 2);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel1, 3, 1);
+			this.alarmLayout.Controls.Add(this.dotMaxVelLabel0, 3, 0);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck0, 1, 0);
+			this.alarmLayout.Controls.Add(this.dotRunCheck0, 0, 0);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel0, 2, 0);
+			this.alarmLayout.Controls.Add(this.dotRunCheck1, 0, 1);
+			this.alarmLayout.Controls.Add(this.dotRunCheck2, 0, 2);
+			this.alarmLayout.Controls.Add(this.dotRunCheck3, 0, 3);
+			this.alarmLayout.Controls.Add(this.dotRunCheck4, 0, 4);
+			this.alarmLayout.Controls.Add(this.dotRunCheck5, 0, 5);
+			this.alarmLayout.Controls.Add(this.dotRunCheck6, 0, 6);
+			this.alarmLayout.Controls.Add(this.dotRunCheck7, 0, 7);
+			this.alarmLayout.Controls.Add(this.dotRunCheck8, 0, 8);
+			this.alarmLayout.Controls.Add(this.dotRunCheck9, 0, 9);
+			this.alarmLayout.Controls.Add(this.dotRunCheck10, 0, 10);
+			this.alarmLayout.Controls.Add(this.dotRunCheck11, 0, 11);
+			this.alarmLayout.Controls.Add(this.dotRunCheck12, 0, 12);
+			this.alarmLayout.Controls.Add(this.dotRunCheck13, 0, 13);
+			this.alarmLayout.Controls.Add(this.dotRunCheck14, 0, 14);
+			this.alarmLayout.Controls.Add(this.dotRunCheck15, 0, 15);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck1, 1, 1);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck2, 1, 2);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck3, 1, 3);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck4, 1, 4);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck5, 1, 5);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck6, 1, 6);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck7, 1, 7);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck8, 1, 8);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck9, 1, 9);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck10, 1, 10);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck11, 1, 11);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck12, 1, 12);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck13, 1, 13);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck14, 1, 14);
+			this.alarmLayout.Controls.Add(this.dotFlagCheck15, 1, 15);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel1, 2, 1);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel2, 2, 2);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel3, 2, 3);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel4, 2, 4);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel5, 2, 5);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel6, 2, 6);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel7, 2, 7);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel8, 2, 8);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel9, 2, 9);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel10, 2, 10);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel11, 2, 11);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel12, 2, 12);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel13, 2, 13);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel14, 2, 14);
+			this.alarmLayout.Controls.Add(this.dotPositionLabel15, 2, 15);
 			this.alarmLayout.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.alarmLayout.Location = new System.Drawing.Point(3, 3);
 			this.alarmLayout.Margin = new System.Windows.Forms.Padding(0);
@@ -1690,963 +1690,963 @@ namespace PLC.Control.Control
 			this.alarmLayout.Size = new System.Drawing.Size(354, 352);
 			this.alarmLayout.TabIndex = 0;
 			// 
-			// outputFault15Label
-			// 
-			this.outputFault15Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault15Label.AutoSize = true;
-			this.outputFault15Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault15Label.Headlinet = null;
-			this.outputFault15Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault15Label.Location = new System.Drawing.Point(262, 335);
-			this.outputFault15Label.Name = "GznqMY4Jxq";
-			this.outputFault15Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault15Label.TabIndex = 89;
-			this.outputFault15Label.Text = "输出故障";
-			// 
-			// outputFault14Label
-			// 
-			this.outputFault14Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault14Label.AutoSize = true;
-			this.outputFault14Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault14Label.Headlinet = null;
-			this.outputFault14Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault14Label.Location = new System.Drawing.Point(262, 313);
-			this.outputFault14Label.Name = "YvaqOHG3kq";
-			this.outputFault14Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault14Label.TabIndex = 88;
-			this.outputFault14Label.Text = "输出故障";
-			// 
-			// outputFault13Label
-			// 
-			this.outputFault13Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault13Label.AutoSize = true;
-			this.outputFault13Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault13Label.Headlinet = null;
-			this.outputFault13Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault13Label.Location = new System.Drawing.Point(262, 291);
-			this.outputFault13Label.Name = "JdoqQp2SF3";
-			this.outputFault13Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault13Label.TabIndex = 87;
-			this.outputFault13Label.Text = "输出故障";
-			// 
-			// outputFault12Label
-			// 
-			this.outputFault12Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault12Label.AutoSize = true;
-			this.outputFault12Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault12Label.Headlinet = null;
-			this.outputFault12Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault12Label.Location = new System.Drawing.Point(262, 269);
-			this.outputFault12Label.Name = "bRvqTy6oD";
-			this.outputFault12Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault12Label.TabIndex = 86;
-			this.outputFault12Label.Text = "输出故障";
-			// 
-			// outputFault11Label
-			// 
-			this.outputFault11Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault11Label.AutoSize = true;
-			this.outputFault11Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault11Label.Headlinet = null;
-			this.outputFault11Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault11Label.Location = new System.Drawing.Point(262, 247);
-			this.outputFault11Label.Name = "UYdqQCYLWi";
-			this.outputFault11Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault11Label.TabIndex = 85;
-			this.outputFault11Label.Text = "输出故障";
-			// 
-			// outputFault10Label
-			// 
-			this.outputFault10Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault10Label.AutoSize = true;
-			this.outputFault10Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault10Label.Headlinet = null;
-			this.outputFault10Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault10Label.Location = new System.Drawing.Point(262, 225);
-			this.outputFault10Label.Name = "FbaqmEUPwr";
-			this.outputFault10Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault10Label.TabIndex = 84;
-			this.outputFault10Label.Text = "输出故障";
-			// 
-			// outputFault9Label
-			// 
-			this.outputFault9Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault9Label.AutoSize = true;
-			this.outputFault9Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault9Label.Headlinet = null;
-			this.outputFault9Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault9Label.Location = new System.Drawing.Point(262, 203);
-			this.outputFault9Label.Name = "LrGqGDUbTo";
-			this.outputFault9Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault9Label.TabIndex = 83;
-			this.outputFault9Label.Text = "输出故障";
-			// 
-			// outputFault8Label
-			// 
-			this.outputFault8Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault8Label.AutoSize = true;
-			this.outputFault8Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault8Label.Headlinet = null;
-			this.outputFault8Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault8Label.Location = new System.Drawing.Point(262, 181);
-			this.outputFault8Label.Name = "kiwqqAfXMN";
-			this.outputFault8Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault8Label.TabIndex = 82;
-			this.outputFault8Label.Text = "输出故障";
-			// 
-			// outputFault7Label
-			// 
-			this.outputFault7Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault7Label.AutoSize = true;
-			this.outputFault7Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault7Label.Headlinet = null;
-			this.outputFault7Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault7Label.Location = new System.Drawing.Point(262, 159);
-			this.outputFault7Label.Name = "ljmqkPHPq";
-			this.outputFault7Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault7Label.TabIndex = 81;
-			this.outputFault7Label.Text = "输出故障";
-			// 
-			// outputFault6Label
-			// 
-			this.outputFault6Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault6Label.AutoSize = true;
-			this.outputFault6Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault6Label.Headlinet = null;
-			this.outputFault6Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault6Label.Location = new System.Drawing.Point(262, 137);
-			this.outputFault6Label.Name = "Zdq50lSpj";
-			this.outputFault6Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault6Label.TabIndex = 80;
-			this.outputFault6Label.Text = "输出故障";
-			// 
-			// outputFault5Label
-			// 
-			this.outputFault5Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault5Label.AutoSize = true;
-			this.outputFault5Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault5Label.Headlinet = null;
-			this.outputFault5Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault5Label.Location = new System.Drawing.Point(262, 115);
-			this.outputFault5Label.Name = "yQSqCHH0Fg";
-			this.outputFault5Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault5Label.TabIndex = 79;
-			this.outputFault5Label.Text = "输出故障";
-			// 
-			// outputFault4Label
-			// 
-			this.outputFault4Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault4Label.AutoSize = true;
-			this.outputFault4Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault4Label.Headlinet = null;
-			this.outputFault4Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault4Label.Location = new System.Drawing.Point(262, 93);
-			this.outputFault4Label.Name = "iisqItjMu";
-			this.outputFault4Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault4Label.TabIndex = 78;
-			this.outputFault4Label.Text = "输出故障";
-			// 
-			// outputFault3Label
-			// 
-			this.outputFault3Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault3Label.AutoSize = true;
-			this.outputFault3Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault3Label.Headlinet = null;
-			this.outputFault3Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault3Label.Location = new System.Drawing.Point(262, 71);
-			this.outputFault3Label.Name = "f4YqDnkEYK";
-			this.outputFault3Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault3Label.TabIndex = 77;
-			this.outputFault3Label.Text = "输出故障";
-			// 
-			// outputFault2Label
-			// 
-			this.outputFault2Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault2Label.AutoSize = true;
-			this.outputFault2Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault2Label.Headlinet = null;
-			this.outputFault2Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault2Label.Location = new System.Drawing.Point(262, 49);
-			this.outputFault2Label.Name = "zvyqEu8QDp";
-			this.outputFault2Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault2Label.TabIndex = 76;
-			this.outputFault2Label.Text = "输出故障";
-			// 
-			// outputFault1Label
-			// 
-			this.outputFault1Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault1Label.AutoSize = true;
-			this.outputFault1Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault1Label.Headlinet = null;
-			this.outputFault1Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault1Label.Location = new System.Drawing.Point(262, 27);
-			this.outputFault1Label.Name = "VWzq_d1xy";
-			this.outputFault1Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault1Label.TabIndex = 75;
-			this.outputFault1Label.Text = "输出故障";
-			// 
-			// outputFault0Label
-			// 
-			this.outputFault0Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.outputFault0Label.AutoSize = true;
-			this.outputFault0Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.outputFault0Label.Headlinet = null;
-			this.outputFault0Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.outputFault0Label.Location = new System.Drawing.Point(262, 5);
-			this.outputFault0Label.Name = "CGZqB5l5even8V_04mF";
-			this.outputFault0Label.Size = new System.Drawing.Size(59, 12);
-			this.outputFault0Label.TabIndex = 74;
-			this.outputFault0Label.Text = "输出故障";
-			// 
-			// status16RadioButton
-			// 
-			this.status16RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status16RadioButton.AutoCheck = false;
-			this.status16RadioButton.AutoSize = true;
-			this.status16RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status16RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status16RadioButton.Location = new System.Drawing.Point(84, 3);
-			this.status16RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status16RadioButton.Name = "PLqiCtP6x";
-			this.status16RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status16RadioButton.TabIndex = 43;
-			this.status16RadioButton.TabStop = true;
-			this.status16RadioButton.Text = "料槽待机";
-			this.status16RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status0RadioButton
-			// 
-			this.status0RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status0RadioButton.AutoCheck = false;
-			this.status0RadioButton.AutoSize = true;
-			this.status0RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status0RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status0RadioButton.Location = new System.Drawing.Point(5, 3);
-			this.status0RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status0RadioButton.Name = "tHpqcHX_Y";
-			this.status0RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status0RadioButton.TabIndex = 27;
-			this.status0RadioButton.TabStop = true;
-			this.status0RadioButton.Text = "非紧急状态";
-			this.status0RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// inputFault0Label
-			// 
-			this.inputFault0Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault0Label.AutoSize = true;
-			this.inputFault0Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault0Label.Headlinet = null;
-			this.inputFault0Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault0Label.Location = new System.Drawing.Point(167, 5);
-			this.inputFault0Label.Name = "BgUqNl_Lo";
-			this.inputFault0Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault0Label.TabIndex = 0;
-			this.inputFault0Label.Text = "输入故障";
-			// 
-			// status1RadioButton
-			// 
-			this.status1RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status1RadioButton.AutoCheck = false;
-			this.status1RadioButton.AutoSize = true;
-			this.status1RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status1RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status1RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status1RadioButton.Location = new System.Drawing.Point(5, 25);
-			this.status1RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status1RadioButton.Name = "kH8qKTqmJT";
-			this.status1RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status1RadioButton.TabIndex = 28;
-			this.status1RadioButton.TabStop = true;
-			this.status1RadioButton.Text = "紧急停机";
-			this.status1RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status2RadioButton
-			// 
-			this.status2RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status2RadioButton.AutoCheck = false;
-			this.status2RadioButton.AutoSize = true;
-			this.status2RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status2RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status2RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status2RadioButton.Location = new System.Drawing.Point(5, 47);
-			this.status2RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status2RadioButton.Name = "DBpqVfuqh7";
-			this.status2RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status2RadioButton.TabIndex = 29;
-			this.status2RadioButton.TabStop = true;
-			this.status2RadioButton.Text = "起动中";
-			this.status2RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status3RadioButton
-			// 
-			this.status3RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status3RadioButton.AutoCheck = false;
-			this.status3RadioButton.AutoSize = true;
-			this.status3RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status3RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status3RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status3RadioButton.Location = new System.Drawing.Point(5, 69);
-			this.status3RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status3RadioButton.Name = "P_Dq_tL9lXCv8";
-			this.status3RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status3RadioButton.TabIndex = 30;
-			this.status3RadioButton.TabStop = true;
-			this.status3RadioButton.Text = "停机中";
-			this.status3RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status4RadioButton
-			// 
-			this.status4RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status4RadioButton.AutoCheck = false;
-			this.status4RadioButton.AutoSize = true;
-			this.status4RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status4RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status4RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status4RadioButton.Location = new System.Drawing.Point(5, 91);
-			this.status4RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status4RadioButton.Name = "XLEqJgOGT";
-			this.status4RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status4RadioButton.TabIndex = 31;
-			this.status4RadioButton.TabStop = true;
-			this.status4RadioButton.Text = "待机状态";
-			this.status4RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status5RadioButton
-			// 
-			this.status5RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status5RadioButton.AutoCheck = false;
-			this.status5RadioButton.AutoSize = true;
-			this.status5RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status5RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status5RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status5RadioButton.Location = new System.Drawing.Point(5, 113);
-			this.status5RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status5RadioButton.Name = "VdpqnZ5B9";
-			this.status5RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status5RadioButton.TabIndex = 32;
-			this.status5RadioButton.TabStop = true;
-			this.status5RadioButton.Text = "上料电机";
-			this.status5RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status6RadioButton
-			// 
-			this.status6RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status6RadioButton.AutoCheck = false;
-			this.status6RadioButton.AutoSize = true;
-			this.status6RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status6RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status6RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status6RadioButton.Location = new System.Drawing.Point(5, 135);
-			this.status6RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status6RadioButton.Name = "RLNqDhmBiD";
-			this.status6RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status6RadioButton.TabIndex = 33;
-			this.status6RadioButton.TabStop = true;
-			this.status6RadioButton.Text = "下料电机";
-			this.status6RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status7RadioButton
-			// 
-			this.status7RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status7RadioButton.AutoCheck = false;
-			this.status7RadioButton.AutoSize = true;
-			this.status7RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status7RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status7RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status7RadioButton.Location = new System.Drawing.Point(5, 157);
-			this.status7RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status7RadioButton.Name = "bxAqPitEG";
-			this.status7RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status7RadioButton.TabIndex = 34;
-			this.status7RadioButton.TabStop = true;
-			this.status7RadioButton.Text = "挡板电机";
-			this.status7RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status8RadioButton
-			// 
-			this.status8RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status8RadioButton.AutoCheck = false;
-			this.status8RadioButton.AutoSize = true;
-			this.status8RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status8RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status8RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status8RadioButton.Location = new System.Drawing.Point(5, 179);
-			this.status8RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status8RadioButton.Name = "lziqoocm1";
-			this.status8RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status8RadioButton.TabIndex = 35;
-			this.status8RadioButton.TabStop = true;
-			this.status8RadioButton.Text = "左门电机";
-			this.status8RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status9RadioButton
-			// 
-			this.status9RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status9RadioButton.AutoCheck = false;
-			this.status9RadioButton.AutoSize = true;
-			this.status9RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status9RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status9RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status9RadioButton.Location = new System.Drawing.Point(5, 201);
-			this.status9RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status9RadioButton.Name = "dTuqSWVuW";
-			this.status9RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status9RadioButton.TabIndex = 36;
-			this.status9RadioButton.TabStop = true;
-			this.status9RadioButton.Text = "右门电机";
-			this.status9RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status10RadioButton
-			// 
-			this.status10RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status10RadioButton.AutoCheck = false;
-			this.status10RadioButton.AutoSize = true;
-			this.status10RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status10RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status10RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status10RadioButton.Location = new System.Drawing.Point(5, 223);
-			this.status10RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status10RadioButton.Name = "s0IqufR5m";
-			this.status10RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status10RadioButton.TabIndex = 37;
-			this.status10RadioButton.TabStop = true;
-			this.status10RadioButton.Text = "进料电机";
-			this.status10RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status11RadioButton
-			// 
-			this.status11RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status11RadioButton.AutoCheck = false;
-			this.status11RadioButton.AutoSize = true;
-			this.status11RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status11RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status11RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status11RadioButton.Location = new System.Drawing.Point(5, 245);
-			this.status11RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status11RadioButton.Name = "jEnqPNhDJ";
-			this.status11RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status11RadioButton.TabIndex = 38;
-			this.status11RadioButton.TabStop = true;
-			this.status11RadioButton.Text = "溜线马达";
-			this.status11RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status12RadioButton
-			// 
-			this.status12RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status12RadioButton.AutoCheck = false;
-			this.status12RadioButton.AutoSize = true;
-			this.status12RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status12RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status12RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status12RadioButton.Location = new System.Drawing.Point(5, 267);
-			this.status12RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status12RadioButton.Name = "FGzqGV8uM";
-			this.status12RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status12RadioButton.TabIndex = 39;
-			this.status12RadioButton.TabStop = true;
-			this.status12RadioButton.Text = "马达溜线";
-			this.status12RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status13RadioButton
-			// 
-			this.status13RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status13RadioButton.AutoCheck = false;
-			this.status13RadioButton.AutoSize = true;
-			this.status13RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status13RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status13RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status13RadioButton.Location = new System.Drawing.Point(5, 289);
-			this.status13RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status13RadioButton.Name = "GuEqnpOAd";
-			this.status13RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status13RadioButton.TabIndex = 40;
-			this.status13RadioButton.TabStop = true;
-			this.status13RadioButton.Text = "左侧皮带";
-			this.status13RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status14RadioButton
-			// 
-			this.status14RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status14RadioButton.AutoCheck = false;
-			this.status14RadioButton.AutoSize = true;
-			this.status14RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status14RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status14RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status14RadioButton.Location = new System.Drawing.Point(5, 311);
-			this.status14RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status14RadioButton.Name = "hi2PW7Gj3";
-			this.status14RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status14RadioButton.TabIndex = 41;
-			this.status14RadioButton.TabStop = true;
-			this.status14RadioButton.Text = "右侧皮带";
-			this.status14RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status15RadioButton
-			// 
-			this.status15RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status15RadioButton.AutoCheck = false;
-			this.status15RadioButton.AutoSize = true;
-			this.status15RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status15RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status15RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status15RadioButton.Location = new System.Drawing.Point(5, 333);
-			this.status15RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status15RadioButton.Name = "FabqIOToYm";
-			this.status15RadioButton.Size = new System.Drawing.Size(71, 16);
-			this.status15RadioButton.TabIndex = 42;
-			this.status15RadioButton.TabStop = true;
-			this.status15RadioButton.Text = "给料机上";
-			this.status15RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status17RadioButton
-			// 
-			this.status17RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status17RadioButton.AutoCheck = false;
-			this.status17RadioButton.AutoSize = true;
-			this.status17RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status17RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status17RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status17RadioButton.Location = new System.Drawing.Point(84, 25);
-			this.status17RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status17RadioButton.Name = "uUiqM3qYR";
-			this.status17RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status17RadioButton.TabIndex = 44;
-			this.status17RadioButton.TabStop = true;
-			this.status17RadioButton.Text = "料槽待机";
-			this.status17RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status18RadioButton
-			// 
-			this.status18RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status18RadioButton.AutoCheck = false;
-			this.status18RadioButton.AutoSize = true;
-			this.status18RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status18RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status18RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status18RadioButton.Location = new System.Drawing.Point(84, 47);
-			this.status18RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status18RadioButton.Name = "gXjqE3hGCMgdpIV_69e";
-			this.status18RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status18RadioButton.TabIndex = 45;
-			this.status18RadioButton.TabStop = true;
-			this.status18RadioButton.Text = "料槽待机";
-			this.status18RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status19RadioButton
-			// 
-			this.status19RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status19RadioButton.AutoCheck = false;
-			this.status19RadioButton.AutoSize = true;
-			this.status19RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status19RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status19RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status19RadioButton.Location = new System.Drawing.Point(84, 69);
-			this.status19RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status19RadioButton.Name = "VZjqE2FbJ";
-			this.status19RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status19RadioButton.TabIndex = 46;
-			this.status19RadioButton.TabStop = true;
-			this.status19RadioButton.Text = "料槽待机";
-			this.status19RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status20RadioButton
-			// 
-			this.status20RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status20RadioButton.AutoCheck = false;
-			this.status20RadioButton.AutoSize = true;
-			this.status20RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status20RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status20RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status20RadioButton.Location = new System.Drawing.Point(84, 91);
-			this.status20RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status20RadioButton.Name = "IYjqk15eo";
-			this.status20RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status20RadioButton.TabIndex = 47;
-			this.status20RadioButton.TabStop = true;
-			this.status20RadioButton.Text = "料槽待机";
-			this.status20RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status21RadioButton
-			// 
-			this.status21RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status21RadioButton.AutoCheck = false;
-			this.status21RadioButton.AutoSize = true;
-			this.status21RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status21RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status21RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status21RadioButton.Location = new System.Drawing.Point(84, 113);
-			this.status21RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status21RadioButton.Name = "cFuqvZJkW";
-			this.status21RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status21RadioButton.TabIndex = 48;
-			this.status21RadioButton.TabStop = true;
-			this.status21RadioButton.Text = "料槽待机";
-			this.status21RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status22RadioButton
-			// 
-			this.status22RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status22RadioButton.AutoCheck = false;
-			this.status22RadioButton.AutoSize = true;
-			this.status22RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status22RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status22RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status22RadioButton.Location = new System.Drawing.Point(84, 135);
-			this.status22RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status22RadioButton.Name = "_Wn9c065c";
-			this.status22RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status22RadioButton.TabIndex = 49;
-			this.status22RadioButton.TabStop = true;
-			this.status22RadioButton.Text = "料槽待机";
-			this.status22RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status23RadioButton
-			// 
-			this.status23RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status23RadioButton.AutoCheck = false;
-			this.status23RadioButton.AutoSize = true;
-			this.status23RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status23RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status23RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status23RadioButton.Location = new System.Drawing.Point(84, 157);
-			this.status23RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status23RadioButton.Name = "RkT0Z08in";
-			this.status23RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status23RadioButton.TabIndex = 50;
-			this.status23RadioButton.TabStop = true;
-			this.status23RadioButton.Text = "料槽待机";
-			this.status23RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status24RadioButton
-			// 
-			this.status24RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status24RadioButton.AutoCheck = false;
-			this.status24RadioButton.AutoSize = true;
-			this.status24RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status24RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status24RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status24RadioButton.Location = new System.Drawing.Point(84, 179);
-			this.status24RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status24RadioButton.Name = "JLvqlp8cPf_pg3_1W";
-			this.status24RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status24RadioButton.TabIndex = 51;
-			this.status24RadioButton.TabStop = true;
-			this.status24RadioButton.Text = "料槽待机";
-			this.status24RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status25RadioButton
-			// 
-			this.status25RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status25RadioButton.AutoCheck = false;
-			this.status25RadioButton.AutoSize = true;
-			this.status25RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status25RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status25RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status25RadioButton.Location = new System.Drawing.Point(84, 201);
-			this.status25RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status25RadioButton.Name = "cE0qDidzB";
-			this.status25RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status25RadioButton.TabIndex = 52;
-			this.status25RadioButton.TabStop = true;
-			this.status25RadioButton.Text = "料槽待机";
-			this.status25RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status26RadioButton
-			// 
-			this.status26RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status26RadioButton.AutoCheck = false;
-			this.status26RadioButton.AutoSize = true;
-			this.status26RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status26RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status26RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status26RadioButton.Location = new System.Drawing.Point(84, 223);
-			this.status26RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status26RadioButton.Name = "zxyq3NLDe";
-			this.status26RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status26RadioButton.TabIndex = 53;
-			this.status26RadioButton.TabStop = true;
-			this.status26RadioButton.Text = "料槽待机";
-			this.status26RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status27RadioButton
-			// 
-			this.status27RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status27RadioButton.AutoCheck = false;
-			this.status27RadioButton.AutoSize = true;
-			this.status27RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status27RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status27RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status27RadioButton.Location = new System.Drawing.Point(84, 245);
-			this.status27RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status27RadioButton.Name = "LSjqsSXRW";
-			this.status27RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status27RadioButton.TabIndex = 54;
-			this.status27RadioButton.TabStop = true;
-			this.status27RadioButton.Text = "料槽待机";
-			this.status27RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status28RadioButton
-			// 
-			this.status28RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status28RadioButton.AutoCheck = false;
-			this.status28RadioButton.AutoSize = true;
-			this.status28RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status28RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status28RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status28RadioButton.Location = new System.Drawing.Point(84, 267);
-			this.status28RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status28RadioButton.Name = "NIhqc9gfo";
-			this.status28RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status28RadioButton.TabIndex = 55;
-			this.status28RadioButton.TabStop = true;
-			this.status28RadioButton.Text = "料槽待机";
-			this.status28RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status29RadioButton
-			// 
-			this.status29RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status29RadioButton.AutoCheck = false;
-			this.status29RadioButton.AutoSize = true;
-			this.status29RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status29RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status29RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status29RadioButton.Location = new System.Drawing.Point(84, 289);
-			this.status29RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status29RadioButton.Name = "Aio0kuVq8";
-			this.status29RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status29RadioButton.TabIndex = 56;
-			this.status29RadioButton.TabStop = true;
-			this.status29RadioButton.Text = "料槽待机";
-			this.status29RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status30RadioButton
-			// 
-			this.status30RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status30RadioButton.AutoCheck = false;
-			this.status30RadioButton.AutoSize = true;
-			this.status30RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status30RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status30RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status30RadioButton.Location = new System.Drawing.Point(84, 311);
-			this.status30RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status30RadioButton.Name = "YSuq5E9__";
-			this.status30RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status30RadioButton.TabIndex = 57;
-			this.status30RadioButton.TabStop = true;
-			this.status30RadioButton.Text = "料槽待机";
-			this.status30RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// status31RadioButton
-			// 
-			this.status31RadioButton.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.status31RadioButton.AutoCheck = false;
-			this.status31RadioButton.AutoSize = true;
-			this.status31RadioButton.Font = new System.Drawing.Font("黑体", 9F);
-			this.status31RadioButton.ForeColor = System.Drawing.Color.MediumSeaGreen;
-			this.status31RadioButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.status31RadioButton.Location = new System.Drawing.Point(84, 333);
-			this.status31RadioButton.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
-			this.status31RadioButton.Name = "XtpqClaV9";
-			this.status31RadioButton.Size = new System.Drawing.Size(77, 16);
-			this.status31RadioButton.TabIndex = 58;
-			this.status31RadioButton.TabStop = true;
-			this.status31RadioButton.Text = "料槽待机";
-			this.status31RadioButton.UseVisualStyleBackColor = true;
-			// 
-			// inputFault1Label
-			// 
-			this.inputFault1Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault1Label.AutoSize = true;
-			this.inputFault1Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault1Label.Headlinet = null;
-			this.inputFault1Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault1Label.Location = new System.Drawing.Point(167, 27);
-			this.inputFault1Label.Name = "Qxoqu09qJ";
-			this.inputFault1Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault1Label.TabIndex = 59;
-			this.inputFault1Label.Text = "输入故障";
-			// 
-			// inputFault2Label
-			// 
-			this.inputFault2Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault2Label.AutoSize = true;
-			this.inputFault2Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault2Label.Headlinet = null;
-			this.inputFault2Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault2Label.Location = new System.Drawing.Point(167, 49);
-			this.inputFault2Label.Name = "gD1ql2mta";
-			this.inputFault2Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault2Label.TabIndex = 60;
-			this.inputFault2Label.Text = "输入故障";
-			// 
-			// inputFault3Label
-			// 
-			this.inputFault3Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault3Label.AutoSize = true;
-			this.inputFault3Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault3Label.Headlinet = null;
-			this.inputFault3Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault3Label.Location = new System.Drawing.Point(167, 71);
-			this.inputFault3Label.Name = "gtuqYApXV";
-			this.inputFault3Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault3Label.TabIndex = 61;
-			this.inputFault3Label.Text = "输入故障";
-			// 
-			// inputFault4Label
-			// 
-			this.inputFault4Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault4Label.AutoSize = true;
-			this.inputFault4Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault4Label.Headlinet = null;
-			this.inputFault4Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault4Label.Location = new System.Drawing.Point(167, 93);
-			this.inputFault4Label.Name = "tdiqsb8v3";
-			this.inputFault4Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault4Label.TabIndex = 62;
-			this.inputFault4Label.Text = "输入故障";
-			// 
-			// inputFault5Label
-			// 
-			this.inputFault5Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault5Label.AutoSize = true;
-			this.inputFault5Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault5Label.Headlinet = null;
-			this.inputFault5Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault5Label.Location = new System.Drawing.Point(167, 115);
-			this.inputFault5Label.Name = "hR5qNkL7s";
-			this.inputFault5Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault5Label.TabIndex = 63;
-			this.inputFault5Label.Text = "输入故障";
-			// 
-			// inputFault6Label
-			// 
-			this.inputFault6Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault6Label.AutoSize = true;
-			this.inputFault6Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault6Label.Headlinet = null;
-			this.inputFault6Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault6Label.Location = new System.Drawing.Point(167, 137);
-			this.inputFault6Label.Name = "GmhqfOERz";
-			this.inputFault6Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault6Label.TabIndex = 64;
-			this.inputFault6Label.Text = "输入故障";
-			// 
-			// inputFault7Label
-			// 
-			this.inputFault7Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault7Label.AutoSize = true;
-			this.inputFault7Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault7Label.Headlinet = null;
-			this.inputFault7Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault7Label.Location = new System.Drawing.Point(167, 159);
-			this.inputFault7Label.Name = "SCyqKDHXX";
-			this.inputFault7Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault7Label.TabIndex = 65;
-			this.inputFault7Label.Text = "输入故障";
-			// 
-			// inputFault8Label
-			// 
-			this.inputFault8Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault8Label.AutoSize = true;
-			this.inputFault8Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault8Label.Headlinet = null;
-			this.inputFault8Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault8Label.Location = new System.Drawing.Point(167, 181);
-			this.inputFault8Label.Name = "YKSqHTUmj";
-			this.inputFault8Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault8Label.TabIndex = 66;
-			this.inputFault8Label.Text = "输入故障";
-			// 
-			// inputFault9Label
-			// 
-			this.inputFault9Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault9Label.AutoSize = true;
-			this.inputFault9Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault9Label.Headlinet = null;
-			this.inputFault9Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault9Label.Location = new System.Drawing.Point(167, 203);
-			this.inputFault9Label.Name = "GndqcJ4ba";
-			this.inputFault9Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault9Label.TabIndex = 67;
-			this.inputFault9Label.Text = "输入故障";
-			// 
-			// inputFault10Label
-			// 
-			this.inputFault10Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault10Label.AutoSize = true;
-			this.inputFault10Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault10Label.Headlinet = null;
-			this.inputFault10Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault10Label.Location = new System.Drawing.Point(167, 225);
-			this.inputFault10Label.Name = "VPNbrgUqur";
-			this.inputFault10Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault10Label.TabIndex = 68;
-			this.inputFault10Label.Text = "输入故障";
-			// 
-			// inputFault11Label
-			// 
-			this.inputFault11Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault11Label.AutoSize = true;
-			this.inputFault11Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault11Label.Headlinet = null;
-			this.inputFault11Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault11Label.Location = new System.Drawing.Point(167, 247);
-			this.inputFault11Label.Name = "p4dqx52rQ";
-			this.inputFault11Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault11Label.TabIndex = 69;
-			this.inputFault11Label.Text = "输入故障";
-			// 
-			// inputFault12Label
-			// 
-			this.inputFault12Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault12Label.AutoSize = true;
-			this.inputFault12Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault12Label.Headlinet = null;
-			this.inputFault12Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault12Label.Location = new System.Drawing.Point(167, 269);
-			this.inputFault12Label.Name = "Qn4qohqRG";
-			this.inputFault12Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault12Label.TabIndex = 70;
-			this.inputFault12Label.Text = "输入故障";
-			// 
-			// inputFault13Label
-			// 
-			this.inputFault13Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault13Label.AutoSize = true;
-			this.inputFault13Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault13Label.Headlinet = null;
-			this.inputFault13Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault13Label.Location = new System.Drawing.Point(167, 291);
-			this.inputFault13Label.Name = "zuKEivu6M";
-			this.inputFault13Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault13Label.TabIndex = 71;
-			this.inputFault13Label.Text = "输入故障";
-			// 
-			// inputFault14Label
-			// 
-			this.inputFault14Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault14Label.AutoSize = true;
-			this.inputFault14Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault14Label.Headlinet = null;
-			this.inputFault14Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault14Label.Location = new System.Drawing.Point(167, 313);
-			this.inputFault14Label.Name = "aanqP9rDZ";
-			this.inputFault14Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault14Label.TabIndex = 72;
-			this.inputFault14Label.Text = "输入故障";
-			// 
-			// inputFault15Label
-			// 
-			this.inputFault15Label.Anchor = System.Windows.Forms.AnchorStyles.Left;
-			this.inputFault15Label.AutoSize = true;
-			this.inputFault15Label.CustomForeColor = System.Drawing.Color.Empty;
-			this.inputFault15Label.Headlinet = null;
-			this.inputFault15Label.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.inputFault15Label.Location = new System.Drawing.Point(167, 335);
-			this.inputFault15Label.Name = "nZpqdbPGS";
-			this.inputFault15Label.Size = new System.Drawing.Size(59, 12);
-			this.inputFault15Label.TabIndex = 73;
-			this.inputFault15Label.Text = "输入故障";
+			// dotMaxVelLabel15
+			// 
+			this.dotMaxVelLabel15.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel15.AutoSize = true;
+			this.dotMaxVelLabel15.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel15.Headlinet = null;
+			this.dotMaxVelLabel15.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel15.Location = new System.Drawing.Point(262, 335);
+			this.dotMaxVelLabel15.Name = "GznqMY4Jxq";
+			this.dotMaxVelLabel15.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel15.TabIndex = 89;
+			this.dotMaxVelLabel15.Text = "输出故障";
+			// 
+			// dotMaxVelLabel14
+			// 
+			this.dotMaxVelLabel14.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel14.AutoSize = true;
+			this.dotMaxVelLabel14.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel14.Headlinet = null;
+			this.dotMaxVelLabel14.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel14.Location = new System.Drawing.Point(262, 313);
+			this.dotMaxVelLabel14.Name = "YvaqOHG3kq";
+			this.dotMaxVelLabel14.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel14.TabIndex = 88;
+			this.dotMaxVelLabel14.Text = "输出故障";
+			// 
+			// dotMaxVelLabel13
+			// 
+			this.dotMaxVelLabel13.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel13.AutoSize = true;
+			this.dotMaxVelLabel13.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel13.Headlinet = null;
+			this.dotMaxVelLabel13.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel13.Location = new System.Drawing.Point(262, 291);
+			this.dotMaxVelLabel13.Name = "JdoqQp2SF3";
+			this.dotMaxVelLabel13.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel13.TabIndex = 87;
+			this.dotMaxVelLabel13.Text = "输出故障";
+			// 
+			// dotMaxVelLabel12
+			// 
+			this.dotMaxVelLabel12.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel12.AutoSize = true;
+			this.dotMaxVelLabel12.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel12.Headlinet = null;
+			this.dotMaxVelLabel12.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel12.Location = new System.Drawing.Point(262, 269);
+			this.dotMaxVelLabel12.Name = "bRvqTy6oD";
+			this.dotMaxVelLabel12.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel12.TabIndex = 86;
+			this.dotMaxVelLabel12.Text = "输出故障";
+			// 
+			// dotMaxVelLabel11
+			// 
+			this.dotMaxVelLabel11.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel11.AutoSize = true;
+			this.dotMaxVelLabel11.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel11.Headlinet = null;
+			this.dotMaxVelLabel11.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel11.Location = new System.Drawing.Point(262, 247);
+			this.dotMaxVelLabel11.Name = "UYdqQCYLWi";
+			this.dotMaxVelLabel11.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel11.TabIndex = 85;
+			this.dotMaxVelLabel11.Text = "输出故障";
+			// 
+			// dotMaxVelLabel10
+			// 
+			this.dotMaxVelLabel10.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel10.AutoSize = true;
+			this.dotMaxVelLabel10.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel10.Headlinet = null;
+			this.dotMaxVelLabel10.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel10.Location = new System.Drawing.Point(262, 225);
+			this.dotMaxVelLabel10.Name = "FbaqmEUPwr";
+			this.dotMaxVelLabel10.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel10.TabIndex = 84;
+			this.dotMaxVelLabel10.Text = "输出故障";
+			// 
+			// dotMaxVelLabel9
+			// 
+			this.dotMaxVelLabel9.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel9.AutoSize = true;
+			this.dotMaxVelLabel9.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel9.Headlinet = null;
+			this.dotMaxVelLabel9.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel9.Location = new System.Drawing.Point(262, 203);
+			this.dotMaxVelLabel9.Name = "LrGqGDUbTo";
+			this.dotMaxVelLabel9.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel9.TabIndex = 83;
+			this.dotMaxVelLabel9.Text = "输出故障";
+			// 
+			// dotMaxVelLabel8
+			// 
+			this.dotMaxVelLabel8.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel8.AutoSize = true;
+			this.dotMaxVelLabel8.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel8.Headlinet = null;
+			this.dotMaxVelLabel8.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel8.Location = new System.Drawing.Point(262, 181);
+			this.dotMaxVelLabel8.Name = "kiwqqAfXMN";
+			this.dotMaxVelLabel8.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel8.TabIndex = 82;
+			this.dotMaxVelLabel8.Text = "输出故障";
+			// 
+			// dotMaxVelLabel7
+			// 
+			this.dotMaxVelLabel7.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel7.AutoSize = true;
+			this.dotMaxVelLabel7.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel7.Headlinet = null;
+			this.dotMaxVelLabel7.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel7.Location = new System.Drawing.Point(262, 159);
+			this.dotMaxVelLabel7.Name = "ljmqkPHPq";
+			this.dotMaxVelLabel7.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel7.TabIndex = 81;
+			this.dotMaxVelLabel7.Text = "输出故障";
+			// 
+			// dotMaxVelLabel6
+			// 
+			this.dotMaxVelLabel6.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel6.AutoSize = true;
+			this.dotMaxVelLabel6.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel6.Headlinet = null;
+			this.dotMaxVelLabel6.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel6.Location = new System.Drawing.Point(262, 137);
+			this.dotMaxVelLabel6.Name = "Zdq50lSpj";
+			this.dotMaxVelLabel6.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel6.TabIndex = 80;
+			this.dotMaxVelLabel6.Text = "输出故障";
+			// 
+			// dotMaxVelLabel5
+			// 
+			this.dotMaxVelLabel5.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel5.AutoSize = true;
+			this.dotMaxVelLabel5.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel5.Headlinet = null;
+			this.dotMaxVelLabel5.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel5.Location = new System.Drawing.Point(262, 115);
+			this.dotMaxVelLabel5.Name = "yQSqCHH0Fg";
+			this.dotMaxVelLabel5.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel5.TabIndex = 79;
+			this.dotMaxVelLabel5.Text = "输出故障";
+			// 
+			// dotMaxVelLabel4
+			// 
+			this.dotMaxVelLabel4.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel4.AutoSize = true;
+			this.dotMaxVelLabel4.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel4.Headlinet = null;
+			this.dotMaxVelLabel4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel4.Location = new System.Drawing.Point(262, 93);
+			this.dotMaxVelLabel4.Name = "iisqItjMu";
+			this.dotMaxVelLabel4.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel4.TabIndex = 78;
+			this.dotMaxVelLabel4.Text = "输出故障";
+			// 
+			// dotMaxVelLabel3
+			// 
+			this.dotMaxVelLabel3.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel3.AutoSize = true;
+			this.dotMaxVelLabel3.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel3.Headlinet = null;
+			this.dotMaxVelLabel3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel3.Location = new System.Drawing.Point(262, 71);
+			this.dotMaxVelLabel3.Name = "f4YqDnkEYK";
+			this.dotMaxVelLabel3.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel3.TabIndex = 77;
+			this.dotMaxVelLabel3.Text = "输出故障";
+			// 
+			// dotMaxVelLabel2
+			// 
+			this.dotMaxVelLabel2.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel2.AutoSize = true;
+			this.dotMaxVelLabel2.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel2.Headlinet = null;
+			this.dotMaxVelLabel2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel2.Location = new System.Drawing.Point(262, 49);
+			this.dotMaxVelLabel2.Name = "zvyqEu8QDp";
+			this.dotMaxVelLabel2.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel2.TabIndex = 76;
+			this.dotMaxVelLabel2.Text = "输出故障";
+			// 
+			// dotMaxVelLabel1
+			// 
+			this.dotMaxVelLabel1.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel1.AutoSize = true;
+			this.dotMaxVelLabel1.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel1.Headlinet = null;
+			this.dotMaxVelLabel1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel1.Location = new System.Drawing.Point(262, 27);
+			this.dotMaxVelLabel1.Name = "VWzq_d1xy";
+			this.dotMaxVelLabel1.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel1.TabIndex = 75;
+			this.dotMaxVelLabel1.Text = "输出故障";
+			// 
+			// dotMaxVelLabel0
+			// 
+			this.dotMaxVelLabel0.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotMaxVelLabel0.AutoSize = true;
+			this.dotMaxVelLabel0.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotMaxVelLabel0.Headlinet = null;
+			this.dotMaxVelLabel0.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotMaxVelLabel0.Location = new System.Drawing.Point(262, 5);
+			this.dotMaxVelLabel0.Name = "CGZqB5l5even8V_04mF";
+			this.dotMaxVelLabel0.Size = new System.Drawing.Size(59, 12);
+			this.dotMaxVelLabel0.TabIndex = 74;
+			this.dotMaxVelLabel0.Text = "输出故障";
+			// 
+			// dotFlagCheck0
+			// 
+			this.dotFlagCheck0.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck0.AutoCheck = false;
+			this.dotFlagCheck0.AutoSize = true;
+			this.dotFlagCheck0.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck0.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck0.Location = new System.Drawing.Point(84, 3);
+			this.dotFlagCheck0.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck0.Name = "PLqiCtP6x";
+			this.dotFlagCheck0.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck0.TabIndex = 43;
+			this.dotFlagCheck0.TabStop = true;
+			this.dotFlagCheck0.Text = "料槽待机";
+			this.dotFlagCheck0.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck0
+			// 
+			this.dotRunCheck0.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck0.AutoCheck = false;
+			this.dotRunCheck0.AutoSize = true;
+			this.dotRunCheck0.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck0.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck0.Location = new System.Drawing.Point(5, 3);
+			this.dotRunCheck0.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck0.Name = "tHpqcHX_Y";
+			this.dotRunCheck0.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck0.TabIndex = 27;
+			this.dotRunCheck0.TabStop = true;
+			this.dotRunCheck0.Text = "非紧急状态";
+			this.dotRunCheck0.UseVisualStyleBackColor = true;
+			// 
+			// dotPositionLabel0
+			// 
+			this.dotPositionLabel0.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel0.AutoSize = true;
+			this.dotPositionLabel0.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel0.Headlinet = null;
+			this.dotPositionLabel0.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel0.Location = new System.Drawing.Point(167, 5);
+			this.dotPositionLabel0.Name = "BgUqNl_Lo";
+			this.dotPositionLabel0.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel0.TabIndex = 0;
+			this.dotPositionLabel0.Text = "输入故障";
+			// 
+			// dotRunCheck1
+			// 
+			this.dotRunCheck1.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck1.AutoCheck = false;
+			this.dotRunCheck1.AutoSize = true;
+			this.dotRunCheck1.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck1.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck1.Location = new System.Drawing.Point(5, 25);
+			this.dotRunCheck1.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck1.Name = "kH8qKTqmJT";
+			this.dotRunCheck1.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck1.TabIndex = 28;
+			this.dotRunCheck1.TabStop = true;
+			this.dotRunCheck1.Text = "紧急停机";
+			this.dotRunCheck1.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck2
+			// 
+			this.dotRunCheck2.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck2.AutoCheck = false;
+			this.dotRunCheck2.AutoSize = true;
+			this.dotRunCheck2.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck2.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck2.Location = new System.Drawing.Point(5, 47);
+			this.dotRunCheck2.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck2.Name = "DBpqVfuqh7";
+			this.dotRunCheck2.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck2.TabIndex = 29;
+			this.dotRunCheck2.TabStop = true;
+			this.dotRunCheck2.Text = "起动中";
+			this.dotRunCheck2.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck3
+			// 
+			this.dotRunCheck3.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck3.AutoCheck = false;
+			this.dotRunCheck3.AutoSize = true;
+			this.dotRunCheck3.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck3.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck3.Location = new System.Drawing.Point(5, 69);
+			this.dotRunCheck3.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck3.Name = "P_Dq_tL9lXCv8";
+			this.dotRunCheck3.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck3.TabIndex = 30;
+			this.dotRunCheck3.TabStop = true;
+			this.dotRunCheck3.Text = "停机中";
+			this.dotRunCheck3.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck4
+			// 
+			this.dotRunCheck4.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck4.AutoCheck = false;
+			this.dotRunCheck4.AutoSize = true;
+			this.dotRunCheck4.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck4.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck4.Location = new System.Drawing.Point(5, 91);
+			this.dotRunCheck4.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck4.Name = "XLEqJgOGT";
+			this.dotRunCheck4.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck4.TabIndex = 31;
+			this.dotRunCheck4.TabStop = true;
+			this.dotRunCheck4.Text = "待机状态";
+			this.dotRunCheck4.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck5
+			// 
+			this.dotRunCheck5.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck5.AutoCheck = false;
+			this.dotRunCheck5.AutoSize = true;
+			this.dotRunCheck5.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck5.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck5.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck5.Location = new System.Drawing.Point(5, 113);
+			this.dotRunCheck5.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck5.Name = "VdpqnZ5B9";
+			this.dotRunCheck5.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck5.TabIndex = 32;
+			this.dotRunCheck5.TabStop = true;
+			this.dotRunCheck5.Text = "上料电机";
+			this.dotRunCheck5.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck6
+			// 
+			this.dotRunCheck6.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck6.AutoCheck = false;
+			this.dotRunCheck6.AutoSize = true;
+			this.dotRunCheck6.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck6.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck6.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck6.Location = new System.Drawing.Point(5, 135);
+			this.dotRunCheck6.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck6.Name = "RLNqDhmBiD";
+			this.dotRunCheck6.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck6.TabIndex = 33;
+			this.dotRunCheck6.TabStop = true;
+			this.dotRunCheck6.Text = "下料电机";
+			this.dotRunCheck6.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck7
+			// 
+			this.dotRunCheck7.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck7.AutoCheck = false;
+			this.dotRunCheck7.AutoSize = true;
+			this.dotRunCheck7.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck7.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck7.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck7.Location = new System.Drawing.Point(5, 157);
+			this.dotRunCheck7.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck7.Name = "bxAqPitEG";
+			this.dotRunCheck7.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck7.TabIndex = 34;
+			this.dotRunCheck7.TabStop = true;
+			this.dotRunCheck7.Text = "挡板电机";
+			this.dotRunCheck7.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck8
+			// 
+			this.dotRunCheck8.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck8.AutoCheck = false;
+			this.dotRunCheck8.AutoSize = true;
+			this.dotRunCheck8.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck8.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck8.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck8.Location = new System.Drawing.Point(5, 179);
+			this.dotRunCheck8.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck8.Name = "lziqoocm1";
+			this.dotRunCheck8.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck8.TabIndex = 35;
+			this.dotRunCheck8.TabStop = true;
+			this.dotRunCheck8.Text = "左门电机";
+			this.dotRunCheck8.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck9
+			// 
+			this.dotRunCheck9.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck9.AutoCheck = false;
+			this.dotRunCheck9.AutoSize = true;
+			this.dotRunCheck9.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck9.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck9.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck9.Location = new System.Drawing.Point(5, 201);
+			this.dotRunCheck9.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck9.Name = "dTuqSWVuW";
+			this.dotRunCheck9.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck9.TabIndex = 36;
+			this.dotRunCheck9.TabStop = true;
+			this.dotRunCheck9.Text = "右门电机";
+			this.dotRunCheck9.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck10
+			// 
+			this.dotRunCheck10.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck10.AutoCheck = false;
+			this.dotRunCheck10.AutoSize = true;
+			this.dotRunCheck10.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck10.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck10.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck10.Location = new System.Drawing.Point(5, 223);
+			this.dotRunCheck10.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck10.Name = "s0IqufR5m";
+			this.dotRunCheck10.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck10.TabIndex = 37;
+			this.dotRunCheck10.TabStop = true;
+			this.dotRunCheck10.Text = "进料电机";
+			this.dotRunCheck10.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck11
+			// 
+			this.dotRunCheck11.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck11.AutoCheck = false;
+			this.dotRunCheck11.AutoSize = true;
+			this.dotRunCheck11.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck11.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck11.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck11.Location = new System.Drawing.Point(5, 245);
+			this.dotRunCheck11.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck11.Name = "jEnqPNhDJ";
+			this.dotRunCheck11.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck11.TabIndex = 38;
+			this.dotRunCheck11.TabStop = true;
+			this.dotRunCheck11.Text = "溜线马达";
+			this.dotRunCheck11.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck12
+			// 
+			this.dotRunCheck12.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck12.AutoCheck = false;
+			this.dotRunCheck12.AutoSize = true;
+			this.dotRunCheck12.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck12.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck12.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck12.Location = new System.Drawing.Point(5, 267);
+			this.dotRunCheck12.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck12.Name = "FGzqGV8uM";
+			this.dotRunCheck12.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck12.TabIndex = 39;
+			this.dotRunCheck12.TabStop = true;
+			this.dotRunCheck12.Text = "马达溜线";
+			this.dotRunCheck12.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck13
+			// 
+			this.dotRunCheck13.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck13.AutoCheck = false;
+			this.dotRunCheck13.AutoSize = true;
+			this.dotRunCheck13.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck13.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck13.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck13.Location = new System.Drawing.Point(5, 289);
+			this.dotRunCheck13.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck13.Name = "GuEqnpOAd";
+			this.dotRunCheck13.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck13.TabIndex = 40;
+			this.dotRunCheck13.TabStop = true;
+			this.dotRunCheck13.Text = "左侧皮带";
+			this.dotRunCheck13.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck14
+			// 
+			this.dotRunCheck14.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck14.AutoCheck = false;
+			this.dotRunCheck14.AutoSize = true;
+			this.dotRunCheck14.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck14.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck14.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck14.Location = new System.Drawing.Point(5, 311);
+			this.dotRunCheck14.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck14.Name = "hi2PW7Gj3";
+			this.dotRunCheck14.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck14.TabIndex = 41;
+			this.dotRunCheck14.TabStop = true;
+			this.dotRunCheck14.Text = "右侧皮带";
+			this.dotRunCheck14.UseVisualStyleBackColor = true;
+			// 
+			// dotRunCheck15
+			// 
+			this.dotRunCheck15.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotRunCheck15.AutoCheck = false;
+			this.dotRunCheck15.AutoSize = true;
+			this.dotRunCheck15.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotRunCheck15.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotRunCheck15.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotRunCheck15.Location = new System.Drawing.Point(5, 333);
+			this.dotRunCheck15.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotRunCheck15.Name = "FabqIOToYm";
+			this.dotRunCheck15.Size = new System.Drawing.Size(71, 16);
+			this.dotRunCheck15.TabIndex = 42;
+			this.dotRunCheck15.TabStop = true;
+			this.dotRunCheck15.Text = "给料机上";
+			this.dotRunCheck15.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck1
+			// 
+			this.dotFlagCheck1.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck1.AutoCheck = false;
+			this.dotFlagCheck1.AutoSize = true;
+			this.dotFlagCheck1.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck1.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck1.Location = new System.Drawing.Point(84, 25);
+			this.dotFlagCheck1.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck1.Name = "uUiqM3qYR";
+			this.dotFlagCheck1.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck1.TabIndex = 44;
+			this.dotFlagCheck1.TabStop = true;
+			this.dotFlagCheck1.Text = "料槽待机";
+			this.dotFlagCheck1.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck2
+			// 
+			this.dotFlagCheck2.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck2.AutoCheck = false;
+			this.dotFlagCheck2.AutoSize = true;
+			this.dotFlagCheck2.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck2.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck2.Location = new System.Drawing.Point(84, 47);
+			this.dotFlagCheck2.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck2.Name = "gXjqE3hGCMgdpIV_69e";
+			this.dotFlagCheck2.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck2.TabIndex = 45;
+			this.dotFlagCheck2.TabStop = true;
+			this.dotFlagCheck2.Text = "料槽待机";
+			this.dotFlagCheck2.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck3
+			// 
+			this.dotFlagCheck3.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck3.AutoCheck = false;
+			this.dotFlagCheck3.AutoSize = true;
+			this.dotFlagCheck3.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck3.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck3.Location = new System.Drawing.Point(84, 69);
+			this.dotFlagCheck3.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck3.Name = "VZjqE2FbJ";
+			this.dotFlagCheck3.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck3.TabIndex = 46;
+			this.dotFlagCheck3.TabStop = true;
+			this.dotFlagCheck3.Text = "料槽待机";
+			this.dotFlagCheck3.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck4
+			// 
+			this.dotFlagCheck4.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck4.AutoCheck = false;
+			this.dotFlagCheck4.AutoSize = true;
+			this.dotFlagCheck4.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck4.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck4.Location = new System.Drawing.Point(84, 91);
+			this.dotFlagCheck4.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck4.Name = "IYjqk15eo";
+			this.dotFlagCheck4.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck4.TabIndex = 47;
+			this.dotFlagCheck4.TabStop = true;
+			this.dotFlagCheck4.Text = "料槽待机";
+			this.dotFlagCheck4.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck5
+			// 
+			this.dotFlagCheck5.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck5.AutoCheck = false;
+			this.dotFlagCheck5.AutoSize = true;
+			this.dotFlagCheck5.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck5.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck5.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck5.Location = new System.Drawing.Point(84, 113);
+			this.dotFlagCheck5.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck5.Name = "cFuqvZJkW";
+			this.dotFlagCheck5.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck5.TabIndex = 48;
+			this.dotFlagCheck5.TabStop = true;
+			this.dotFlagCheck5.Text = "料槽待机";
+			this.dotFlagCheck5.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck6
+			// 
+			this.dotFlagCheck6.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck6.AutoCheck = false;
+			this.dotFlagCheck6.AutoSize = true;
+			this.dotFlagCheck6.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck6.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck6.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck6.Location = new System.Drawing.Point(84, 135);
+			this.dotFlagCheck6.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck6.Name = "_Wn9c065c";
+			this.dotFlagCheck6.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck6.TabIndex = 49;
+			this.dotFlagCheck6.TabStop = true;
+			this.dotFlagCheck6.Text = "料槽待机";
+			this.dotFlagCheck6.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck7
+			// 
+			this.dotFlagCheck7.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck7.AutoCheck = false;
+			this.dotFlagCheck7.AutoSize = true;
+			this.dotFlagCheck7.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck7.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck7.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck7.Location = new System.Drawing.Point(84, 157);
+			this.dotFlagCheck7.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck7.Name = "RkT0Z08in";
+			this.dotFlagCheck7.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck7.TabIndex = 50;
+			this.dotFlagCheck7.TabStop = true;
+			this.dotFlagCheck7.Text = "料槽待机";
+			this.dotFlagCheck7.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck8
+			// 
+			this.dotFlagCheck8.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck8.AutoCheck = false;
+			this.dotFlagCheck8.AutoSize = true;
+			this.dotFlagCheck8.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck8.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck8.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck8.Location = new System.Drawing.Point(84, 179);
+			this.dotFlagCheck8.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck8.Name = "JLvqlp8cPf_pg3_1W";
+			this.dotFlagCheck8.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck8.TabIndex = 51;
+			this.dotFlagCheck8.TabStop = true;
+			this.dotFlagCheck8.Text = "料槽待机";
+			this.dotFlagCheck8.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck9
+			// 
+			this.dotFlagCheck9.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck9.AutoCheck = false;
+			this.dotFlagCheck9.AutoSize = true;
+			this.dotFlagCheck9.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck9.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck9.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck9.Location = new System.Drawing.Point(84, 201);
+			this.dotFlagCheck9.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck9.Name = "cE0qDidzB";
+			this.dotFlagCheck9.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck9.TabIndex = 52;
+			this.dotFlagCheck9.TabStop = true;
+			this.dotFlagCheck9.Text = "料槽待机";
+			this.dotFlagCheck9.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck10
+			// 
+			this.dotFlagCheck10.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck10.AutoCheck = false;
+			this.dotFlagCheck10.AutoSize = true;
+			this.dotFlagCheck10.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck10.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck10.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck10.Location = new System.Drawing.Point(84, 223);
+			this.dotFlagCheck10.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck10.Name = "zxyq3NLDe";
+			this.dotFlagCheck10.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck10.TabIndex = 53;
+			this.dotFlagCheck10.TabStop = true;
+			this.dotFlagCheck10.Text = "料槽待机";
+			this.dotFlagCheck10.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck11
+			// 
+			this.dotFlagCheck11.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck11.AutoCheck = false;
+			this.dotFlagCheck11.AutoSize = true;
+			this.dotFlagCheck11.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck11.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck11.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck11.Location = new System.Drawing.Point(84, 245);
+			this.dotFlagCheck11.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck11.Name = "LSjqsSXRW";
+			this.dotFlagCheck11.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck11.TabIndex = 54;
+			this.dotFlagCheck11.TabStop = true;
+			this.dotFlagCheck11.Text = "料槽待机";
+			this.dotFlagCheck11.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck12
+			// 
+			this.dotFlagCheck12.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck12.AutoCheck = false;
+			this.dotFlagCheck12.AutoSize = true;
+			this.dotFlagCheck12.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck12.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck12.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck12.Location = new System.Drawing.Point(84, 267);
+			this.dotFlagCheck12.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck12.Name = "NIhqc9gfo";
+			this.dotFlagCheck12.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck12.TabIndex = 55;
+			this.dotFlagCheck12.TabStop = true;
+			this.dotFlagCheck12.Text = "料槽待机";
+			this.dotFlagCheck12.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck13
+			// 
+			this.dotFlagCheck13.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck13.AutoCheck = false;
+			this.dotFlagCheck13.AutoSize = true;
+			this.dotFlagCheck13.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck13.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck13.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck13.Location = new System.Drawing.Point(84, 289);
+			this.dotFlagCheck13.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck13.Name = "Aio0kuVq8";
+			this.dotFlagCheck13.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck13.TabIndex = 56;
+			this.dotFlagCheck13.TabStop = true;
+			this.dotFlagCheck13.Text = "料槽待机";
+			this.dotFlagCheck13.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck14
+			// 
+			this.dotFlagCheck14.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck14.AutoCheck = false;
+			this.dotFlagCheck14.AutoSize = true;
+			this.dotFlagCheck14.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck14.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck14.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck14.Location = new System.Drawing.Point(84, 311);
+			this.dotFlagCheck14.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck14.Name = "YSuq5E9__";
+			this.dotFlagCheck14.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck14.TabIndex = 57;
+			this.dotFlagCheck14.TabStop = true;
+			this.dotFlagCheck14.Text = "料槽待机";
+			this.dotFlagCheck14.UseVisualStyleBackColor = true;
+			// 
+			// dotFlagCheck15
+			// 
+			this.dotFlagCheck15.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotFlagCheck15.AutoCheck = false;
+			this.dotFlagCheck15.AutoSize = true;
+			this.dotFlagCheck15.Font = new System.Drawing.Font("黑体", 9F);
+			this.dotFlagCheck15.ForeColor = System.Drawing.Color.MediumSeaGreen;
+			this.dotFlagCheck15.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotFlagCheck15.Location = new System.Drawing.Point(84, 333);
+			this.dotFlagCheck15.Margin = new System.Windows.Forms.Padding(5, 3, 3, 3);
+			this.dotFlagCheck15.Name = "XtpqClaV9";
+			this.dotFlagCheck15.Size = new System.Drawing.Size(77, 16);
+			this.dotFlagCheck15.TabIndex = 58;
+			this.dotFlagCheck15.TabStop = true;
+			this.dotFlagCheck15.Text = "料槽待机";
+			this.dotFlagCheck15.UseVisualStyleBackColor = true;
+			// 
+			// dotPositionLabel1
+			// 
+			this.dotPositionLabel1.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel1.AutoSize = true;
+			this.dotPositionLabel1.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel1.Headlinet = null;
+			this.dotPositionLabel1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel1.Location = new System.Drawing.Point(167, 27);
+			this.dotPositionLabel1.Name = "Qxoqu09qJ";
+			this.dotPositionLabel1.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel1.TabIndex = 59;
+			this.dotPositionLabel1.Text = "输入故障";
+			// 
+			// dotPositionLabel2
+			// 
+			this.dotPositionLabel2.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel2.AutoSize = true;
+			this.dotPositionLabel2.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel2.Headlinet = null;
+			this.dotPositionLabel2.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel2.Location = new System.Drawing.Point(167, 49);
+			this.dotPositionLabel2.Name = "gD1ql2mta";
+			this.dotPositionLabel2.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel2.TabIndex = 60;
+			this.dotPositionLabel2.Text = "输入故障";
+			// 
+			// dotPositionLabel3
+			// 
+			this.dotPositionLabel3.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel3.AutoSize = true;
+			this.dotPositionLabel3.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel3.Headlinet = null;
+			this.dotPositionLabel3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel3.Location = new System.Drawing.Point(167, 71);
+			this.dotPositionLabel3.Name = "gtuqYApXV";
+			this.dotPositionLabel3.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel3.TabIndex = 61;
+			this.dotPositionLabel3.Text = "输入故障";
+			// 
+			// dotPositionLabel4
+			// 
+			this.dotPositionLabel4.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel4.AutoSize = true;
+			this.dotPositionLabel4.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel4.Headlinet = null;
+			this.dotPositionLabel4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel4.Location = new System.Drawing.Point(167, 93);
+			this.dotPositionLabel4.Name = "tdiqsb8v3";
+			this.dotPositionLabel4.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel4.TabIndex = 62;
+			this.dotPositionLabel4.Text = "输入故障";
+			// 
+			// dotPositionLabel5
+			// 
+			this.dotPositionLabel5.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel5.AutoSize = true;
+			this.dotPositionLabel5.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel5.Headlinet = null;
+			this.dotPositionLabel5.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel5.Location = new System.Drawing.Point(167, 115);
+			this.dotPositionLabel5.Name = "hR5qNkL7s";
+			this.dotPositionLabel5.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel5.TabIndex = 63;
+			this.dotPositionLabel5.Text = "输入故障";
+			// 
+			// dotPositionLabel6
+			// 
+			this.dotPositionLabel6.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel6.AutoSize = true;
+			this.dotPositionLabel6.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel6.Headlinet = null;
+			this.dotPositionLabel6.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel6.Location = new System.Drawing.Point(167, 137);
+			this.dotPositionLabel6.Name = "GmhqfOERz";
+			this.dotPositionLabel6.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel6.TabIndex = 64;
+			this.dotPositionLabel6.Text = "输入故障";
+			// 
+			// dotPositionLabel7
+			// 
+			this.dotPositionLabel7.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel7.AutoSize = true;
+			this.dotPositionLabel7.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel7.Headlinet = null;
+			this.dotPositionLabel7.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel7.Location = new System.Drawing.Point(167, 159);
+			this.dotPositionLabel7.Name = "SCyqKDHXX";
+			this.dotPositionLabel7.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel7.TabIndex = 65;
+			this.dotPositionLabel7.Text = "输入故障";
+			// 
+			// dotPositionLabel8
+			// 
+			this.dotPositionLabel8.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel8.AutoSize = true;
+			this.dotPositionLabel8.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel8.Headlinet = null;
+			this.dotPositionLabel8.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel8.Location = new System.Drawing.Point(167, 181);
+			this.dotPositionLabel8.Name = "YKSqHTUmj";
+			this.dotPositionLabel8.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel8.TabIndex = 66;
+			this.dotPositionLabel8.Text = "输入故障";
+			// 
+			// dotPositionLabel9
+			// 
+			this.dotPositionLabel9.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel9.AutoSize = true;
+			this.dotPositionLabel9.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel9.Headlinet = null;
+			this.dotPositionLabel9.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel9.Location = new System.Drawing.Point(167, 203);
+			this.dotPositionLabel9.Name = "GndqcJ4ba";
+			this.dotPositionLabel9.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel9.TabIndex = 67;
+			this.dotPositionLabel9.Text = "输入故障";
+			// 
+			// dotPositionLabel10
+			// 
+			this.dotPositionLabel10.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel10.AutoSize = true;
+			this.dotPositionLabel10.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel10.Headlinet = null;
+			this.dotPositionLabel10.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel10.Location = new System.Drawing.Point(167, 225);
+			this.dotPositionLabel10.Name = "VPNbrgUqur";
+			this.dotPositionLabel10.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel10.TabIndex = 68;
+			this.dotPositionLabel10.Text = "输入故障";
+			// 
+			// dotPositionLabel11
+			// 
+			this.dotPositionLabel11.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel11.AutoSize = true;
+			this.dotPositionLabel11.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel11.Headlinet = null;
+			this.dotPositionLabel11.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel11.Location = new System.Drawing.Point(167, 247);
+			this.dotPositionLabel11.Name = "p4dqx52rQ";
+			this.dotPositionLabel11.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel11.TabIndex = 69;
+			this.dotPositionLabel11.Text = "输入故障";
+			// 
+			// dotPositionLabel12
+			// 
+			this.dotPositionLabel12.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel12.AutoSize = true;
+			this.dotPositionLabel12.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel12.Headlinet = null;
+			this.dotPositionLabel12.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel12.Location = new System.Drawing.Point(167, 269);
+			this.dotPositionLabel12.Name = "Qn4qohqRG";
+			this.dotPositionLabel12.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel12.TabIndex = 70;
+			this.dotPositionLabel12.Text = "输入故障";
+			// 
+			// dotPositionLabel13
+			// 
+			this.dotPositionLabel13.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel13.AutoSize = true;
+			this.dotPositionLabel13.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel13.Headlinet = null;
+			this.dotPositionLabel13.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel13.Location = new System.Drawing.Point(167, 291);
+			this.dotPositionLabel13.Name = "zuKEivu6M";
+			this.dotPositionLabel13.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel13.TabIndex = 71;
+			this.dotPositionLabel13.Text = "输入故障";
+			// 
+			// dotPositionLabel14
+			// 
+			this.dotPositionLabel14.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel14.AutoSize = true;
+			this.dotPositionLabel14.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel14.Headlinet = null;
+			this.dotPositionLabel14.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel14.Location = new System.Drawing.Point(167, 313);
+			this.dotPositionLabel14.Name = "aanqP9rDZ";
+			this.dotPositionLabel14.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel14.TabIndex = 72;
+			this.dotPositionLabel14.Text = "输入故障";
+			// 
+			// dotPositionLabel15
+			// 
+			this.dotPositionLabel15.Anchor = System.Windows.Forms.AnchorStyles.Left;
+			this.dotPositionLabel15.AutoSize = true;
+			this.dotPositionLabel15.CustomForeColor = System.Drawing.Color.Empty;
+			this.dotPositionLabel15.Headlinet = null;
+			this.dotPositionLabel15.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+			this.dotPositionLabel15.Location = new System.Drawing.Point(167, 335);
+			this.dotPositionLabel15.Name = "nZpqdbPGS";
+			this.dotPositionLabel15.Size = new System.Drawing.Size(59, 12);
+			this.dotPositionLabel15.TabIndex = 73;
+			this.dotPositionLabel15.Text = "输入故障";
 			// 
 			// P04AControl
 			// 
@@ -2670,7 +2670,7 @@ namespace PLC.Control.Control
 			this.runControlLayout.PerformLayout();
 			this.headerLayout.ResumeLayout(false);
 			this.headerLayout.PerformLayout();
-			this.statusTabControl.ResumeLayout(false);
+			this.tabControl.ResumeLayout(false);
 			this.ioTabPage.ResumeLayout(false);
 			this.ioLayout.ResumeLayout(false);
 			this.ioLayout.PerformLayout();
@@ -2682,45 +2682,45 @@ namespace PLC.Control.Control
 
 		private System.ComponentModel.IContainer components;
 		private ToolTip toolTip;
-		private IndexComboBox manualRecipeComboBox;
+		private IndexComboBox unitCombo;
 		private System.Windows.Forms.Timer refreshTimer;
 		private TableLayoutPanel mainLayout;
 		private MyGroupBox autoParamsGroupBox;
 		private TableLayoutPanel autoParamsLayout;
-		private IndexComboBox autoRecipeComboBox;
+		private IndexComboBox homingModeCombo;
 		private Label autoBeltSpeedLabel;
 		private Label autoBeltSpeedUnitLabel;
 		private Label autoRecipeLabel;
-		private IndexTextBox mainBeltSpeedTextBox;
+		private IndexTextBox homeVelHighInput;
 		private Label autoAngleCorrectionLabel;
-		private IndexTextBox autoDifferentialSpeedTextBox;
+		private IndexTextBox homeVelLowInput;
 		private Label autoDifferentialSpeedUnitLabel;
 		private Label limitAngleLabel;
-		private IndexTextBox limitAngleTextBox;
+		private IndexTextBox homeOffsetInput;
 		private Label limitAngleUnitLabel;
 		private MyGroupBox manualParamsGroupBox;
 		private TableLayoutPanel manualParamsLayout;
 		private Label manualRecipeLabel;
 		private Label manualSpeedLabel;
-		private IndexTextBox manualBeltSpeedTextBox;
+		private IndexTextBox subdivideInput;
 		private Label manualAngleCorrectionLabel;
-		private IndexTextBox manualDifferentialSpeedTextBox;
+		private IndexTextBox turnDistanceInput;
 		private Label manualDifferentialSpeedUnitLabel;
 		private Label dischargeTimeLabel;
-		private IndexTextBox dischargeTimeTextBox;
+		private IndexTextBox maxVelocityInput;
 		private Label dischargeTimeUnitLabel;
 		private Label backForthTimeLabel;
-		private IndexTextBox backForthTimeTextBox;
+		private IndexTextBox accelerationInput;
 		private Label backForthTimeUnitLabel;
 		private Label reciprocalIntervalLabel;
-		private IndexTextBox reciprocalIntervalTextBox;
+		private IndexTextBox decelerationInput;
 		private Label reciprocalIntervalUnitLabel;
 		private MyGroupBox runControlGroupBox;
 		private TableLayoutPanel runControlLayout;
 		private MyButton jogRightButton;
 		private MyButton jogLeftButton;
-		private IndexTextBox manualFeedBeltSpeedTextBox;
-		private IndexTextBox manualBelt1SpeedTextBox;
+		private IndexTextBox jogSlowInput;
+		private IndexTextBox jogFastInput;
 		private Label belt1Label;
 		private Label feedBeltLabel;
 		private Label feedBeltUnitLabel;
@@ -2729,94 +2729,94 @@ namespace PLC.Control.Control
 		private TableLayoutPanel headerLayout;
 		private Label manualSwitchLabel;
 		private Label currentRecipeLabel;
-		private ComboBox manualSwitchComboBox;
-		private StrTextBox currentRecipeNameTextBox;
-		private MyTabControl statusTabControl;
+		private ComboBox axisCombo;
+		private StrTextBox axisNameText;
+		private MyTabControl tabControl;
 		private TabPage ioTabPage;
 		private TableLayoutPanel ioLayout;
-		private MyLabel cylinder2Label;
-		private MyLabel cylinderSeparateLabel;
-		private RadioButton detectRadioButton;
-		private MyLabel leftBeltLabel;
-		private MyLabel rightBeltLabel;
-		private MyLabel bothBeltsLabel;
-		private RadioButton separateInputRadioButton;
-		private RadioButton door2InputRadioButton;
-		private RadioButton generalInputRadioButton;
-		private RadioButton telescopicInputRadioButton;
-		private MyButton cylinderExtendButton;
-		private MyButton leftBeltForwardButton;
-		private MyButton rightBeltForwardButton;
-		private MyRadioButton door01AOutputRadioButton;
-		private RadioButton door02OutputRadioButton;
-		private RadioButton innerBeltOutputRadioButton;
-		private RadioButton separateOutputRadioButton;
-		private RadioButton debrisOutputRadioButton;
+		private MyLabel statusLabel;
+		private MyLabel errorLabel;
+		private RadioButton positiveLimitCheck;
+		private MyLabel speedLabel;
+		private MyLabel targetPositionLabel;
+		private MyLabel positionLabel;
+		private RadioButton jogFastCheck;
+		private RadioButton jogNegativeCheck;
+		private RadioButton jogPositiveCheck;
+		private RadioButton negativeLimitCheck;
+		private MyButton stopButton;
+		private MyButton homingButton;
+		private MyButton moveButton;
+		private MyRadioButton powerOnCheck;
+		private RadioButton alarmCheck;
+		private RadioButton busyCheck;
+		private RadioButton homingCheck;
+		private RadioButton homedCheck;
 		private TabPage alarmTabPage;
 		private TableLayoutPanel alarmLayout;
-		private MyLabel outputFault15Label;
-		private MyLabel outputFault14Label;
-		private MyLabel outputFault13Label;
-		private MyLabel outputFault12Label;
-		private MyLabel outputFault11Label;
-		private MyLabel outputFault10Label;
-		private MyLabel outputFault9Label;
-		private MyLabel outputFault8Label;
-		private MyLabel outputFault7Label;
-		private MyLabel outputFault6Label;
-		private MyLabel outputFault5Label;
-		private MyLabel outputFault4Label;
-		private MyLabel outputFault3Label;
-		private MyLabel outputFault2Label;
-		private MyLabel outputFault1Label;
-		private MyLabel outputFault0Label;
-		private RadioButton status16RadioButton;
-		private RadioButton status0RadioButton;
-		private MyLabel inputFault0Label;
-		private RadioButton status1RadioButton;
-		private RadioButton status2RadioButton;
-		private RadioButton status3RadioButton;
-		private RadioButton status4RadioButton;
-		private RadioButton status5RadioButton;
-		private RadioButton status6RadioButton;
-		private RadioButton status7RadioButton;
-		private RadioButton status8RadioButton;
-		private RadioButton status9RadioButton;
-		private RadioButton status10RadioButton;
-		private RadioButton status11RadioButton;
-		private RadioButton status12RadioButton;
-		private RadioButton status13RadioButton;
-		private RadioButton status14RadioButton;
-		private RadioButton status15RadioButton;
-		private RadioButton status17RadioButton;
-		private RadioButton status18RadioButton;
-		private RadioButton status19RadioButton;
-		private RadioButton status20RadioButton;
-		private RadioButton status21RadioButton;
-		private RadioButton status22RadioButton;
-		private RadioButton status23RadioButton;
-		private RadioButton status24RadioButton;
-		private RadioButton status25RadioButton;
-		private RadioButton status26RadioButton;
-		private RadioButton status27RadioButton;
-		private RadioButton status28RadioButton;
-		private RadioButton status29RadioButton;
-		private RadioButton status30RadioButton;
-		private RadioButton status31RadioButton;
-		private MyLabel inputFault1Label;
-		private MyLabel inputFault2Label;
-		private MyLabel inputFault3Label;
-		private MyLabel inputFault4Label;
-		private MyLabel inputFault5Label;
-		private MyLabel inputFault6Label;
-		private MyLabel inputFault7Label;
-		private MyLabel inputFault8Label;
-		private MyLabel inputFault9Label;
-		private MyLabel inputFault10Label;
-		private MyLabel inputFault11Label;
-		private MyLabel inputFault12Label;
-		private MyLabel inputFault13Label;
-		private MyLabel inputFault14Label;
-		private MyLabel inputFault15Label;
+		private MyLabel dotMaxVelLabel15;
+		private MyLabel dotMaxVelLabel14;
+		private MyLabel dotMaxVelLabel13;
+		private MyLabel dotMaxVelLabel12;
+		private MyLabel dotMaxVelLabel11;
+		private MyLabel dotMaxVelLabel10;
+		private MyLabel dotMaxVelLabel9;
+		private MyLabel dotMaxVelLabel8;
+		private MyLabel dotMaxVelLabel7;
+		private MyLabel dotMaxVelLabel6;
+		private MyLabel dotMaxVelLabel5;
+		private MyLabel dotMaxVelLabel4;
+		private MyLabel dotMaxVelLabel3;
+		private MyLabel dotMaxVelLabel2;
+		private MyLabel dotMaxVelLabel1;
+		private MyLabel dotMaxVelLabel0;
+		private RadioButton dotFlagCheck0;
+		private RadioButton dotRunCheck0;
+		private MyLabel dotPositionLabel0;
+		private RadioButton dotRunCheck1;
+		private RadioButton dotRunCheck2;
+		private RadioButton dotRunCheck3;
+		private RadioButton dotRunCheck4;
+		private RadioButton dotRunCheck5;
+		private RadioButton dotRunCheck6;
+		private RadioButton dotRunCheck7;
+		private RadioButton dotRunCheck8;
+		private RadioButton dotRunCheck9;
+		private RadioButton dotRunCheck10;
+		private RadioButton dotRunCheck11;
+		private RadioButton dotRunCheck12;
+		private RadioButton dotRunCheck13;
+		private RadioButton dotRunCheck14;
+		private RadioButton dotRunCheck15;
+		private RadioButton dotFlagCheck1;
+		private RadioButton dotFlagCheck2;
+		private RadioButton dotFlagCheck3;
+		private RadioButton dotFlagCheck4;
+		private RadioButton dotFlagCheck5;
+		private RadioButton dotFlagCheck6;
+		private RadioButton dotFlagCheck7;
+		private RadioButton dotFlagCheck8;
+		private RadioButton dotFlagCheck9;
+		private RadioButton dotFlagCheck10;
+		private RadioButton dotFlagCheck11;
+		private RadioButton dotFlagCheck12;
+		private RadioButton dotFlagCheck13;
+		private RadioButton dotFlagCheck14;
+		private RadioButton dotFlagCheck15;
+		private MyLabel dotPositionLabel1;
+		private MyLabel dotPositionLabel2;
+		private MyLabel dotPositionLabel3;
+		private MyLabel dotPositionLabel4;
+		private MyLabel dotPositionLabel5;
+		private MyLabel dotPositionLabel6;
+		private MyLabel dotPositionLabel7;
+		private MyLabel dotPositionLabel8;
+		private MyLabel dotPositionLabel9;
+		private MyLabel dotPositionLabel10;
+		private MyLabel dotPositionLabel11;
+		private MyLabel dotPositionLabel12;
+		private MyLabel dotPositionLabel13;
+		private MyLabel dotPositionLabel14;
+		private MyLabel dotPositionLabel15;
 	}
 }

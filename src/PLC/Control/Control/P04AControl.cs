@@ -396,102 +396,6 @@ namespace PLC.Control.Control
                 AxisModule.Axis[axisIndex].PowerOn = !AxisModule.Axis[axisIndex].PowerOn;
             }
         }
-        // The code behind's names for the designer's controls.
-        private MyTabControl tabControl => statusTabControl;
-        private MyButton stopButton => cylinderExtendButton;
-        private MyButton homingButton => leftBeltForwardButton;
-        private MyButton moveButton => rightBeltForwardButton;
-        private MyRadioButton powerOnCheck => door01AOutputRadioButton;
-        private RadioButton alarmCheck => door02OutputRadioButton;
-        private RadioButton busyCheck => innerBeltOutputRadioButton;
-        private RadioButton homingCheck => separateOutputRadioButton;
-        private RadioButton homedCheck => debrisOutputRadioButton;
-        private RadioButton positiveLimitCheck => detectRadioButton;
-        private RadioButton negativeLimitCheck => telescopicInputRadioButton;
-        private RadioButton jogPositiveCheck => generalInputRadioButton;
-        private RadioButton jogNegativeCheck => door2InputRadioButton;
-        private RadioButton jogFastCheck => separateInputRadioButton;
-        private MyLabel statusLabel => cylinder2Label;
-        private MyLabel errorLabel => cylinderSeparateLabel;
-        private MyLabel speedLabel => leftBeltLabel;
-        private MyLabel targetPositionLabel => rightBeltLabel;
-        private MyLabel positionLabel => bothBeltsLabel;
-        private RadioButton dotRunCheck0 => status0RadioButton;
-        private RadioButton dotRunCheck1 => status1RadioButton;
-        private RadioButton dotRunCheck2 => status2RadioButton;
-        private RadioButton dotRunCheck3 => status3RadioButton;
-        private RadioButton dotRunCheck4 => status4RadioButton;
-        private RadioButton dotRunCheck5 => status5RadioButton;
-        private RadioButton dotRunCheck6 => status6RadioButton;
-        private RadioButton dotRunCheck7 => status7RadioButton;
-        private RadioButton dotRunCheck8 => status8RadioButton;
-        private RadioButton dotRunCheck9 => status9RadioButton;
-        private RadioButton dotRunCheck10 => status10RadioButton;
-        private RadioButton dotRunCheck11 => status11RadioButton;
-        private RadioButton dotRunCheck12 => status12RadioButton;
-        private RadioButton dotRunCheck13 => status13RadioButton;
-        private RadioButton dotRunCheck14 => status14RadioButton;
-        private RadioButton dotRunCheck15 => status15RadioButton;
-        private RadioButton dotFlagCheck0 => status16RadioButton;
-        private RadioButton dotFlagCheck1 => status17RadioButton;
-        private RadioButton dotFlagCheck2 => status18RadioButton;
-        private RadioButton dotFlagCheck3 => status19RadioButton;
-        private RadioButton dotFlagCheck4 => status20RadioButton;
-        private RadioButton dotFlagCheck5 => status21RadioButton;
-        private RadioButton dotFlagCheck6 => status22RadioButton;
-        private RadioButton dotFlagCheck7 => status23RadioButton;
-        private RadioButton dotFlagCheck8 => status24RadioButton;
-        private RadioButton dotFlagCheck9 => status25RadioButton;
-        private RadioButton dotFlagCheck10 => status26RadioButton;
-        private RadioButton dotFlagCheck11 => status27RadioButton;
-        private RadioButton dotFlagCheck12 => status28RadioButton;
-        private RadioButton dotFlagCheck13 => status29RadioButton;
-        private RadioButton dotFlagCheck14 => status30RadioButton;
-        private RadioButton dotFlagCheck15 => status31RadioButton;
-        private MyLabel dotPositionLabel0 => inputFault0Label;
-        private MyLabel dotPositionLabel1 => inputFault1Label;
-        private MyLabel dotPositionLabel2 => inputFault2Label;
-        private MyLabel dotPositionLabel3 => inputFault3Label;
-        private MyLabel dotPositionLabel4 => inputFault4Label;
-        private MyLabel dotPositionLabel5 => inputFault5Label;
-        private MyLabel dotPositionLabel6 => inputFault6Label;
-        private MyLabel dotPositionLabel7 => inputFault7Label;
-        private MyLabel dotPositionLabel8 => inputFault8Label;
-        private MyLabel dotPositionLabel9 => inputFault9Label;
-        private MyLabel dotPositionLabel10 => inputFault10Label;
-        private MyLabel dotPositionLabel11 => inputFault11Label;
-        private MyLabel dotPositionLabel12 => inputFault12Label;
-        private MyLabel dotPositionLabel13 => inputFault13Label;
-        private MyLabel dotPositionLabel14 => inputFault14Label;
-        private MyLabel dotPositionLabel15 => inputFault15Label;
-        private MyLabel dotMaxVelLabel0 => outputFault0Label;
-        private MyLabel dotMaxVelLabel1 => outputFault1Label;
-        private MyLabel dotMaxVelLabel2 => outputFault2Label;
-        private MyLabel dotMaxVelLabel3 => outputFault3Label;
-        private MyLabel dotMaxVelLabel4 => outputFault4Label;
-        private MyLabel dotMaxVelLabel5 => outputFault5Label;
-        private MyLabel dotMaxVelLabel6 => outputFault6Label;
-        private MyLabel dotMaxVelLabel7 => outputFault7Label;
-        private MyLabel dotMaxVelLabel8 => outputFault8Label;
-        private MyLabel dotMaxVelLabel9 => outputFault9Label;
-        private MyLabel dotMaxVelLabel10 => outputFault10Label;
-        private MyLabel dotMaxVelLabel11 => outputFault11Label;
-        private MyLabel dotMaxVelLabel12 => outputFault12Label;
-        private MyLabel dotMaxVelLabel13 => outputFault13Label;
-        private MyLabel dotMaxVelLabel14 => outputFault14Label;
-        private MyLabel dotMaxVelLabel15 => outputFault15Label;
-        private IndexTextBox subdivideInput => manualBeltSpeedTextBox;
-        private IndexTextBox turnDistanceInput => manualDifferentialSpeedTextBox;
-        private IndexTextBox maxVelocityInput => dischargeTimeTextBox;
-        private IndexTextBox accelerationInput => backForthTimeTextBox;
-        private IndexTextBox decelerationInput => reciprocalIntervalTextBox;
-        private IndexTextBox jogSlowInput => manualFeedBeltSpeedTextBox;
-        private IndexTextBox jogFastInput => manualBelt1SpeedTextBox;
-        private IndexComboBox homingModeCombo => autoRecipeComboBox;
-        private IndexTextBox homeVelHighInput => mainBeltSpeedTextBox;
-        private IndexTextBox homeVelLowInput => autoDifferentialSpeedTextBox;
-        private IndexTextBox homeOffsetInput => limitAngleTextBox;
-        private StrTextBox axisNameText => currentRecipeNameTextBox;
 
         /// <summary>
         /// 顯示中的軸號
@@ -531,7 +435,7 @@ namespace PLC.Control.Control
         /// </summary>
         private string GetUnitText()
         {
-            return manualRecipeComboBox.Items[AxisModule.Axis[axisIndex].Unit].ToString();
+            return unitCombo.Items[AxisModule.Axis[axisIndex].Unit].ToString();
         }
         /// <summary>
         /// 載入:填入軸選單、原點復歸模式與顯示中軸的設定,運行中時開始更新
@@ -541,9 +445,9 @@ namespace PLC.Control.Control
             homingModeCombo.Items.AddRange(Enum.GetNames(typeof(AxisModule.HomeMode)));
             for (int i = 0; i < AxisModule.Axis.Count; i++)
             {
-                manualSwitchComboBox.Items.Add(i);
+                axisCombo.Items.Add(i);
             }
-            manualSwitchComboBox.SelectedIndex = axisIndex;
+            axisCombo.SelectedIndex = axisIndex;
             isLoaded = true;
             if (RuntimeData.Runing)
             {
@@ -553,9 +457,9 @@ namespace PLC.Control.Control
         /// <summary>
         /// 切換顯示的軸
         /// </summary>
-        private void ChangeManualSwitch(object sender, EventArgs e)
+        private void ChangeAxis(object sender, EventArgs e)
         {
-            axisIndex = manualSwitchComboBox.SelectedIndex;
+            axisIndex = axisCombo.SelectedIndex;
             ShowAxisSettings();
         }
         /// <summary>
@@ -580,17 +484,17 @@ namespace PLC.Control.Control
             homeVelLowInput.Value = axis.HomeVelLow;
             homeOffsetInput.Value = axis.HomeOffset;
             axisNameText.Text = axis.Name;
-            manualRecipeComboBox.SelectedIndex = axis.Unit;
+            unitCombo.SelectedIndex = axis.Unit;
             isLoaded = loaded;
         }
         /// <summary>
         /// 設定單位
         /// </summary>
-        private void ChangeFeederType(object sender, EventArgs e)
+        private void SaveUnit(object sender, EventArgs e)
         {
             if (isLoaded)
             {
-                AxisModule.Axis[axisIndex].Unit = manualRecipeComboBox.SelectedIndex;
+                AxisModule.Axis[axisIndex].Unit = unitCombo.SelectedIndex;
                 AxisModule.Axis[axisIndex].Module.AxisParameter.WriteFile();
             }
         }
@@ -627,21 +531,21 @@ namespace PLC.Control.Control
         /// <summary>
         /// 停止
         /// </summary>
-        private void ToggleCylinder(object sender, MouseEventArgs e)
+        private void StopAxis(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Stop();
         }
         /// <summary>
         /// 原點復歸
         /// </summary>
-        private void ToggleLeftBelt(object sender, MouseEventArgs e)
+        private void HomeAxis(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Home();
         }
         /// <summary>
         /// 移動到目標位置
         /// </summary>
-        private void ToggleRightBelt(object sender, MouseEventArgs e)
+        private void MoveAxis(object sender, MouseEventArgs e)
         {
             AxisModule.Axis[axisIndex].Move();
         }
