@@ -31,9 +31,9 @@ namespace DataTableStorage
             {
                 throw new ArgumentNullException(nameof(dt));
             }
-            IFormatter formatter = (IFormatter)new BinaryFormatter();
+            IFormatter formatter = new BinaryFormatter();
             // FileMode.Create truncates an existing file, so the previous contents are replaced.
-            using System.IO.Stream stream = (System.IO.Stream)new FileStream(path, FileMode.Create);
+            using System.IO.Stream stream = new FileStream(path, FileMode.Create);
             formatter.Serialize(stream, dt);
             stream.Close();
         }

@@ -654,7 +654,7 @@ namespace PLC.Control.Control
                         SizeF textSize = g.MeasureString(value, font);
                         // These coordinates are in the rotated frame, so the label is centred on
                         // the tick, sits 2 units inside its outer end and turns with it.
-                        float textX = x1 - (float)(textSize.Width / 2);
+                        float textX = x1 - textSize.Width / 2;
                         float textY = y2 + 2;
                         g.DrawString(value, font, brush, textX, textY);
                     }

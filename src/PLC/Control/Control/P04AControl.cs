@@ -241,7 +241,7 @@ namespace PLC.Control.Control
         {
             if (isLoaded)
             {
-                PLC.SYTARIX.AxisModule.Axis[axisIndex].TurnDistance = (double)turnDistanceInput.Value;
+                PLC.SYTARIX.AxisModule.Axis[axisIndex].TurnDistance = turnDistanceInput.Value;
                 PLC.SYTARIX.AxisModule.Axis[axisIndex].Module.AxisParameter.WriteFile();
             }
         }
@@ -252,7 +252,7 @@ namespace PLC.Control.Control
         {
             if (isLoaded)
             {
-                PLC.SYTARIX.AxisModule.Axis[axisIndex].MaxVelocity = (double)maxVelocityInput.Value;
+                PLC.SYTARIX.AxisModule.Axis[axisIndex].MaxVelocity = maxVelocityInput.Value;
                 PLC.SYTARIX.AxisModule.Axis[axisIndex].Module.AxisParameter.WriteFile();
             }
         }
@@ -290,8 +290,8 @@ namespace PLC.Control.Control
                 // The fast jog speed becomes the top bound of the slow jog input, and the slow jog
                 // speed in SaveJogSlow becomes the bottom bound of the fast one, so slow can never
                 // be set above fast from this panel.
-                PLC.SYTARIX.AxisModule.Axis[axisIndex].Jog_Fast = (double)jogFastInput.Value;
-                jogSlowInput.MaxNum = (double)AxisModule.Axis[axisIndex].Jog_Fast;
+                PLC.SYTARIX.AxisModule.Axis[axisIndex].Jog_Fast = jogFastInput.Value;
+                jogSlowInput.MaxNum = AxisModule.Axis[axisIndex].Jog_Fast;
                 PLC.SYTARIX.AxisModule.Axis[axisIndex].Module.AxisParameter.WriteFile();
             }
         }
@@ -302,8 +302,8 @@ namespace PLC.Control.Control
         {
             if (isLoaded)
             {
-                PLC.SYTARIX.AxisModule.Axis[axisIndex].Jog_Slow = (double)jogSlowInput.Value;
-                jogFastInput.MinNum = (double)AxisModule.Axis[axisIndex].Jog_Slow;
+                PLC.SYTARIX.AxisModule.Axis[axisIndex].Jog_Slow = jogSlowInput.Value;
+                jogFastInput.MinNum = AxisModule.Axis[axisIndex].Jog_Slow;
                 PLC.SYTARIX.AxisModule.Axis[axisIndex].Module.AxisParameter.WriteFile();
             }
         }
@@ -344,7 +344,7 @@ namespace PLC.Control.Control
         {
             if (isLoaded)
             {
-                PLC.SYTARIX.AxisModule.Axis[axisIndex].HomeVelHigh = (double)homeVelHighInput.Value;
+                PLC.SYTARIX.AxisModule.Axis[axisIndex].HomeVelHigh = homeVelHighInput.Value;
                 PLC.SYTARIX.AxisModule.Axis[axisIndex].Module.AxisParameter.WriteFile();
             }
         }
@@ -355,7 +355,7 @@ namespace PLC.Control.Control
         {
             if (isLoaded)
             {
-                PLC.SYTARIX.AxisModule.Axis[axisIndex].HomeVelLow = (double)homeVelLowInput.Value;
+                PLC.SYTARIX.AxisModule.Axis[axisIndex].HomeVelLow = homeVelLowInput.Value;
                 PLC.SYTARIX.AxisModule.Axis[axisIndex].Module.AxisParameter.WriteFile();
             }
         }
@@ -366,7 +366,7 @@ namespace PLC.Control.Control
         {
             if (isLoaded)
             {
-                PLC.SYTARIX.AxisModule.Axis[axisIndex].HomeOffset = (double)homeOffsetInput.Value;
+                PLC.SYTARIX.AxisModule.Axis[axisIndex].HomeOffset = homeOffsetInput.Value;
                 PLC.SYTARIX.AxisModule.Axis[axisIndex].Module.AxisParameter.WriteFile();
             }
         }

@@ -563,7 +563,7 @@ namespace PLC.Control.Control
             // TickWidth is left free below the bar so the lower range marker and the bottom tick
             // label are not clipped. With Height 180, a 12 px caption and TickWidth 10, the bar
             // starts at 17 and is 180 - 17 - 10 = 153 px tall.
-            float fStick_h = (float)(Height - fStick_startY - TickWidth);
+            float fStick_h = Height - fStick_startY - TickWidth;
             using (SolidBrush sb = new SolidBrush(ForeColor))
             {
                 // Filled height, measured up from the bottom of the bar. With MinValue 0, MaxValue

@@ -50,14 +50,13 @@ namespace PLC.Control.Db
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update(Data.RuntimeData.Bit_Type Type, double Addr, string Remarks, string Explain)
         {
-            var A = Addr;
             // The type is matched by its enum name as text, so renaming a Bit_Type member stops
             // its stored rows from matching.
             var T = Type.ToString();
             // Only the first match is used, so a duplicate row for the same address and type is
             // never changed. Ordering by Addr adds nothing here, since every match already has the
             // same Addr.
-            var row = _repository.GetListAsync<Io_row>(x => x.Addr == A && x.Type == T).Result.Item1.OrderBy(x => x.Addr).ToList();
+            var row = _repository.GetListAsync<Io_row>(x => x.Addr == Addr && x.Type == T).Result.Item1.OrderBy(x => x.Addr).ToList();
             // The interface language decides which half gets written. Chinese when
             // IsDefaultCulture is true, English otherwise; the other language's text is left as it
             // is.
@@ -72,7 +71,7 @@ namespace PLC.Control.Db
                 {
                     // A new row carries only the current language's text. The other language's
                     // fields get the empty defaults from Add.
-                    Add(A, T, R_CN: Remarks, E_CN: Explain);
+                    Add(Addr, T, R_CN: Remarks, E_CN: Explain);
                 }
             else
             if (row.Count > 0)
@@ -83,7 +82,7 @@ namespace PLC.Control.Db
             }
             else
             {
-                Add(A, T, R_EN: Remarks, E_EN: Explain);
+                Add(Addr, T, R_EN: Remarks, E_EN: Explain);
             }
         }
         /// <summary>
@@ -92,11 +91,11 @@ namespace PLC.Control.Db
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string Remarks(Data.RuntimeData.Bit_Type Type, double Addr)
         {
-            var A = Addr; var T = Type.ToString();
+            var T = Type.ToString();
             try
             {
                 // .Result blocks the calling thread until the query completes.
-                var row = _repository.GetListAsync<Io_row>(x => x.Addr == A && x.Type == T).Result.Item1.OrderBy(x => x.Addr).ToList();
+                var row = _repository.GetListAsync<Io_row>(x => x.Addr == Addr && x.Type == T).Result.Item1.OrderBy(x => x.Addr).ToList();
                 if (row.Count > 0)
                     if (Main.Language.IsDefaultCulture)
                         return row[0].R_CN;
@@ -119,10 +118,10 @@ namespace PLC.Control.Db
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string Explain(Data.RuntimeData.Bit_Type Type, double Addr)
         {
-            var A = Addr; var T = Type.ToString();
+            var T = Type.ToString();
             try
             {
-                var row = _repository.GetListAsync<Io_row>(x => x.Addr == A && x.Type == T).Result.Item1.OrderBy(x => x.Addr).ToList();
+                var row = _repository.GetListAsync<Io_row>(x => x.Addr == Addr && x.Type == T).Result.Item1.OrderBy(x => x.Addr).ToList();
                 if (row.Count > 0)
                     if (Main.Language.IsDefaultCulture)
                         return row[0].E_CN;
